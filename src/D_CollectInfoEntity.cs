@@ -1,0 +1,20 @@
+using BelriFen.FrameWork.DAService;
+using System.ComponentModel.DataAnnotations;
+
+
+namespace BelriFen.Obrenix.BusinessEntity
+{
+	/// <summary>
+	/// 数据实体
+	/// </summary>
+	public class D_CollectInfoEntity:D_CollectInfoEntityBase
+	{
+		/// <summary>
+		/// Adds nothing to the base class, so it has the same contract, entity name and key as the
+		/// base.
+		/// </summary>
+		public D_CollectInfoEntity():base()
+		{
+		}
+	}
+}

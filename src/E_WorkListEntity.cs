@@ -1,0 +1,31 @@
+using System.Data.Common;
+using System.Xml.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.ComponentModel.DataAnnotations;
+using BelriFen.FrameWork;
+using BelriFen.FrameWork.Helper;
+using BelriFen.FrameWork.Configuration;
+using BelriFen.FrameWork.Data;
+using BelriFen.FrameWork.Web;
+using BelriFen.FrameWork.Web.Cache;
+using BelriFen.FrameWork.Exceptions;
+using BelriFen.FrameWork.Reflection;
+using BelriFen.FrameWork.DataAccess;
+using BelriFen.FrameWork.WcfService;
+using BelriFen.FrameWork.DAService;
+
+namespace BelriFen.Obrenix.BusinessEntity
+{
+	/// <summary>
+	/// 表E_WorkList的Entity类
+	/// </summary>
+	public class E_WorkListEntity:E_WorkListEntityBase
+	{
+		#region 构造函数
+		/// <summary>
+		/// 构造函数
+		/// </summary>
+		public E_WorkListEntity():base(){}
+		#endregion
+	}
+}

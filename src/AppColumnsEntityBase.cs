@@ -406,24 +406,23 @@ namespace BelriFen.Obrenix.BusinessEntity
 
         #region ID
         /// <summary>
-        /// Composite identity built from the column code and its table code. The getter and the
-        /// setter use different separators; see each below.
+        /// Composite identity built from the column code and its table code, joined and split
+        /// on '|'.
         /// </summary>
         public override string EntityID
         {
             get
             {
                 // When either part is null or empty there is no usable identity, so this returns
-                // an empty string rather than a half-built key such as "Name_".
+                // an empty string rather than a half-built key such as "Name|".
                 if (string.IsNullOrEmpty(Code) || string.IsNullOrEmpty(TableCode))
                 {
                     return string.Empty;
                 }
 
-                // Joins with an underscore, so Code "Name" and TableCode "Users" give
-                // "Name_Users". An underscore inside either part makes the result ambiguous to
-                // split.
-                return Code + "_" + TableCode;
+                // Joins with '|', so Code "Name" and TableCode "Users" give "Name|Users", which
+                // the setter splits back; table codes such as "D_WorksInfo" hold underscores.
+                return Code + "|" + TableCode;
             }
             set
             {

@@ -150,7 +150,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
 		[DisplayName("创建时间")]
-        [StringLength(21)]
         public virtual DateTime? CreateTime
         {
             get { return _createTime; }
@@ -174,7 +173,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
 		[DisplayName("是否启用")]
-        [StringLength(1)]
         public virtual bool? IsEnabled
         {
             get { return _isEnabled; }
@@ -246,7 +244,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
 		[DisplayName("更新时间")]
-        [StringLength(21)]
         public virtual DateTime? UpdateTime
         {
             get { return _updateTime; }

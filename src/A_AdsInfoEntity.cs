@@ -666,12 +666,9 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 数据类型 datetime,允许空，默认值为 NULL
         /// </summary>
         [DisplayName("创建时间")]
-        [StringLength(21)]
         [DataMember]
         public virtual Nullable<DateTime> CreateTime
         {
-            // StringLength(21) sits on a DateTime? here; the limit only takes effect if a
-            // validator applies it to something other than the property value itself.
             get
             {
                 return this._createTime;
@@ -725,7 +722,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 数据类型 datetime,允许空，默认值为 NULL
         /// </summary>
         [DisplayName("结束时间")]
-        [StringLength(21)]
         [DataMember]
         public virtual Nullable<DateTime> EndTime
         {
@@ -763,12 +759,11 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 是否启用,数据类型 bit,允许空，默认值为 ((0))
         /// </summary>
         [DisplayName("是否启用")]
-        [StringLength(1)]
         [DataMember]
         public virtual Nullable<bool> IsEnable
         {
-            // StringLength(1) is declared on a bool? flag; the stored column is a bit that
-            // defaults to 0, while the field here starts as null until it is set.
+            // The stored column is a bit that defaults to 0, while the field here starts as null
+            // until it is set.
             get
             {
                 return this._isEnable;
@@ -784,7 +779,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 是否推荐,数据类型 bit,允许空，默认值为 ((0))
         /// </summary>
         [DisplayName("是否推荐")]
-        [StringLength(1)]
         [DataMember]
         public virtual Nullable<bool> IsRecommend
         {
@@ -939,7 +933,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 数据类型 datetime,允许空，默认值为 NULL
         /// </summary>
         [DisplayName("开始时间")]
-        [StringLength(21)]
         [DataMember]
         public virtual Nullable<DateTime> StartTime
         {
@@ -958,7 +951,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 数据类型 datetime,允许空，默认值为 NULL
         /// </summary>
         [DisplayName("更新时间")]
-        [StringLength(21)]
         [DataMember]
         public virtual Nullable<DateTime> UpdateTime
         {

@@ -405,12 +405,10 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 数据类型 datetime,允许空，默认值为 NULL
         /// </summary>
         [DisplayName("创建时间")]
-        [StringLength(21)]
         [DataMember]
         public virtual Nullable<DateTime> CreateTime
         {
-            // StringLength(21) on a DateTime? does not limit the date value itself; the field
-            // starts as null and the column default is NULL.
+            // The field starts as null and the column default is NULL.
             get
             {
                 return this._createTime;
@@ -445,7 +443,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 是否启用,数据类型 bit,允许空，默认值为 ((0))
         /// </summary>
         [DisplayName("是否启用")]
-        [StringLength(1)]
         [DataMember]
         public virtual Nullable<bool> IsEnable
         {
@@ -682,7 +679,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 数据类型 datetime,允许空，默认值为 NULL
         /// </summary>
         [DisplayName("更新时间")]
-        [StringLength(21)]
         [DataMember]
         public virtual Nullable<DateTime> UpdateTime
         {

@@ -223,7 +223,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// <para>创建时间</para> 
         /// </summary>
-        [StringLength(21)]
         [DataMember]
         [DisplayName("创建时间")]
         public virtual DateTime? CreateTime { get ; set ;}
@@ -279,7 +278,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// <para>更新时间</para> 
         /// </summary>
-        [StringLength(21)]
         [DataMember]
         [DisplayName("更新时间")]
         public virtual DateTime? UpdateTime { get ; set ;}

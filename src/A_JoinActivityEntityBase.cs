@@ -112,7 +112,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// <para>创建时间</para> 
         /// </summary>
-        [StringLength(21)]
         [DataMember]
         [DisplayName("创建时间")]
         public virtual DateTime? CreateTime { get ; set ;}

@@ -197,27 +197,22 @@ namespace BelriFen.Obrenix.BusinessEntity
         #region 获取/设置 字段值
 
         //字段名：AllowChangeWidth
-        [StringLength(1)]
         [DisplayName("是否允许改变宽度")]
         [DataMember]
         public virtual bool? AllowChangeWidth { get; set; }
         //字段名：AllowEdit
-        [StringLength(1)]
         [DisplayName("是否允许编辑")]
         [DataMember]
         public virtual bool? AllowEdit { get; set; }
         //字段名：AllowNull
-        [StringLength(1)]
         [DisplayName("是否允许为空")]
         [DataMember]
         public virtual bool? AllowNull { get; set; }
         //字段名：AllowSearch
-        [StringLength(1)]
         [DisplayName("是否允许查询")]
         [DataMember]
         public virtual bool? AllowSearch { get; set; }
         //字段名：AllowSort
-        [StringLength(1)]
         [DisplayName("是否允许排序")]
         [DataMember]
         public virtual bool? AllowSort { get; set; }
@@ -282,7 +277,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         [DataMember]
         public virtual int? GridWidth { get; set; }
         //字段名：HasEvent
-        [StringLength(1)]
         [DisplayName("是否引发事件")]
         [DataMember]
         public virtual bool? HasEvent { get; set; }
@@ -317,17 +311,14 @@ namespace BelriFen.Obrenix.BusinessEntity
         [DataMember]
         public virtual int? LineNumber { get; set; }
         //字段名：MaxID
-        [StringLength(1)]
         [DisplayName("是否对应最大号")]
         [DataMember]
         public virtual bool? MaxID { get; set; }
         //字段名：MultiLine
-        [StringLength(1)]
         [DisplayName("是否多行编辑")]
         [DataMember]
         public virtual bool? MultiLine { get; set; }
         //字段名：MultiSelect
-        [StringLength(1)]
         [DisplayName("可否多选")]
         [DataMember]
         public virtual bool? MultiSelect { get; set; }
@@ -352,37 +343,30 @@ namespace BelriFen.Obrenix.BusinessEntity
         [DataMember]
         public virtual int? SerialNo { get; set; }
         //字段名：ShowDefault
-        [StringLength(1)]
         [DisplayName("缺省情况下是否在Grid中显示")]
         [DataMember]
         public virtual bool? ShowDefault { get; set; }
         //字段名：ShowInClientFree
-        [StringLength(1)]
         [DisplayName("是否显示在用户编辑区")]
         [DataMember]
         public virtual bool? ShowInClientFree { get; set; }
         //字段名：ShowInClientGrid
-        [StringLength(1)]
         [DisplayName("是否显示在用记表格中")]
         [DataMember]
         public virtual bool? ShowInClientGrid { get; set; }
         //字段名：ShowInFree
-        [StringLength(1)]
         [DisplayName("是否显示在FreeForm中")]
         [DataMember]
         public virtual bool? ShowInFree { get; set; }
         //字段名：ShowInGrid
-        [StringLength(1)]
         [DisplayName("是否允许显示在Grid中")]
         [DataMember]
         public virtual bool? ShowInGrid { get; set; }
         //字段名：ShowInWebFree
-        [StringLength(1)]
         [DisplayName("是否显示在Web编辑区")]
         [DataMember]
         public virtual bool? ShowInWebFree { get; set; }
         //字段名：ShowInWebGrid
-        [StringLength(1)]
         [DisplayName("是否显示在Web表格中")]
         [DataMember]
         public virtual bool? ShowInWebGrid { get; set; }
@@ -393,7 +377,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         [DataMember]
         public virtual string TableCode { get; set; }
         //字段名：UseRegExp
-        [StringLength(1)]
         [DisplayName("使用正则")]
         [DataMember]
         public virtual bool? UseRegExp { get; set; }

@@ -190,7 +190,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("可否修改")]
-        [StringLength(1)]
         public virtual bool? ModifyFlag
         {
             get { return _ModifyFlag; }

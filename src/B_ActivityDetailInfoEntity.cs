@@ -174,7 +174,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("创建时间")]
-        [StringLength(21)]
         public virtual DateTime? CreateTime
         {
             get { return _CreateTime; }

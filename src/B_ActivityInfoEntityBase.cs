@@ -139,7 +139,6 @@ public const string UPDATORTYPE_LABEL = "更新人类别";
 
         [DataMember()]
         [DisplayName("创建时间")]
-        [StringLength(21)]
         public virtual System.DateTime? CreateTime
         {
             get;
@@ -166,7 +165,6 @@ public const string UPDATORTYPE_LABEL = "更新人类别";
 
         [DataMember()]
         [DisplayName("结束时间")]
-        [StringLength(21)]
         public virtual System.DateTime? EndTime
         {
             get;
@@ -193,7 +191,6 @@ public const string UPDATORTYPE_LABEL = "更新人类别";
 
         [DataMember()]
         [DisplayName("开始时间")]
-        [StringLength(21)]
         public virtual System.DateTime? StartTime
         {
             get;
@@ -211,7 +208,6 @@ public const string UPDATORTYPE_LABEL = "更新人类别";
 
         [DataMember()]
         [DisplayName("更新时间")]
-        [StringLength(21)]
         public virtual System.DateTime? UpdateTime
         {
             get;

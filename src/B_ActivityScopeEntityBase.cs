@@ -76,7 +76,6 @@ public const string SCOPEID_LABEL = "范围编号";
 
         [DataMember()]
         [DisplayName("创建时间")]
-        [StringLength(21)]
         public virtual System.DateTime? CreateTime
         {
             get;

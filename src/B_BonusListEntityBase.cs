@@ -295,7 +295,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("创建时间")]
         [DataMember]
-        [StringLength(21)]
         public virtual DateTime? CreateTime
         {
             get { return this._createTime; }
@@ -339,7 +338,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("是否发起人")]
         [DataMember]
-        [StringLength(1)]
         public virtual bool? IsInitiator
         {
             get { return this._isInitiator; }

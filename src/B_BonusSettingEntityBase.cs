@@ -294,7 +294,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("创建时间")]
         [DataMember]
-        [StringLength(21)]
         public virtual DateTime? CreateTime
         {
             get { return this._createTime; }
@@ -327,7 +326,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("是否启用")]
         [DataMember]
-        [StringLength(1)]
         public virtual bool? IsEnable
         {
             get { return this._isEnable; }
@@ -427,7 +425,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("更新时间")]
         [DataMember]
-        [StringLength(21)]
         public virtual DateTime? UpdateTime
         {
             get { return this._updateTime; }

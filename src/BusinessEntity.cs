@@ -181,7 +181,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 创建时间
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.StringLength(21)]
 		[System.ComponentModel.DisplayName("创建时间")]
 		public virtual System.Nullable<System.DateTime> CreateTime
 		{
@@ -208,7 +207,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 系统管理员
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.StringLength(1)]
 		[System.ComponentModel.DisplayName("系统管理员")]
 		public virtual System.Nullable<System.Boolean> IsSysManager
 		{
@@ -295,7 +293,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 更新时间
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.StringLength(21)]
 		[System.ComponentModel.DisplayName("更新时间")]
 		public virtual System.Nullable<System.DateTime> UpdateTime
 		{
@@ -684,7 +681,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 创建时间
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.StringLength(21)]
 		[System.ComponentModel.DisplayName("创建时间")]
 		public virtual System.Nullable<System.DateTime> CreateTime
 		{
@@ -720,7 +716,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 是否已删除
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.StringLength(1)]
 		[System.ComponentModel.DisplayName("是否已删除")]
 		public virtual System.Nullable<System.Boolean> IsDeleted
 		{
@@ -732,7 +727,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 是否启用
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.StringLength(1)]
 		[System.ComponentModel.DisplayName("是否启用")]
 		public virtual System.Nullable<System.Boolean> IsEnable
 		{
@@ -782,7 +776,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 更新时间
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.StringLength(21)]
 		[System.ComponentModel.DisplayName("更新时间")]
 		public virtual System.Nullable<System.DateTime> UpdateTime
 		{
@@ -1040,7 +1033,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 创建时间
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.StringLength(21)]
 		[System.ComponentModel.DisplayName("创建时间")]
 		public virtual System.Nullable<System.DateTime> CreateTime
 		{

@@ -333,7 +333,6 @@ public class F_FundChangeInfoEntityBase : Entity {
                   
         [DisplayName(@"创建时间")]        
         [DataMember]
-        [StringLength(21)]
         public virtual DateTime? CreateTime
         { 
 	        get
@@ -409,7 +408,6 @@ public class F_FundChangeInfoEntityBase : Entity {
                   
         [DisplayName(@"是否发起人")]        
         [DataMember]
-        [StringLength(1)]
         public virtual bool? IsInitiator
         { 
 	        get

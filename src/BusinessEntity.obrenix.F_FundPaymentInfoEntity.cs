@@ -382,7 +382,6 @@ public class F_FundPaymentInfoEntityBase : Entity {
                   
         [DisplayName(@"是否发起人")]        
         [DataMember]
-        [StringLength(1)]
         public virtual bool? IsInitiator
         { 
 	        get
@@ -420,7 +419,6 @@ public class F_FundPaymentInfoEntityBase : Entity {
                   
         [DisplayName(@"创建时间")]        
         [DataMember]
-        [StringLength(21)]
         public virtual DateTime? CreateTime
         { 
 	        get

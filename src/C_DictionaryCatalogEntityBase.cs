@@ -100,7 +100,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 创建时间
         /// </summary> 
-        [StringLength(21)]
         [DataMember()]
         [DisplayName("创建时间")]
         public virtual DateTime? CreateTime

@@ -52,7 +52,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 创建时间
         /// </summary> 
-        [StringLength(21)]
         [DataMember()]
         [DisplayName("创建时间")]
         public virtual DateTime? CreateTime
@@ -103,7 +102,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 异常信息
         /// </summary> 
-        [StringLength(-1)]
+        [MaxLength(-1)]
         [DataMember()]
         [DisplayName("异常信息")]
         public virtual string ExceptionInfo
@@ -154,7 +153,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 是否系统用户
         /// </summary> 
-        [StringLength(1)]
         [DataMember()]
         [DisplayName("是否系统用户")]
         public virtual bool? IsSystemUser

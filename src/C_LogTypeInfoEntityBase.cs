@@ -118,7 +118,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <summary>
 		/// 获取或设置创建时间
 		/// </summary>
-		[StringLength(21)]
 		[DataMember]
 		[DisplayName("创建时间")]
 		public virtual DateTime? CreateTime

@@ -230,7 +230,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <summary>
 		/// 获取或设置创建时间
 		/// </summary>
-		[StringLength(21)]
 		[DataMember]
 		[DisplayName("创建时间")]
 		public virtual DateTime? CreateTime
@@ -263,7 +262,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <summary>
 		/// 获取或设置是否使用
 		/// </summary>
-		[StringLength(1)]
 		[DataMember]
 		[DisplayName("是否使用")]
 		public virtual bool? IsActive

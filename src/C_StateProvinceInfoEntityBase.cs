@@ -116,12 +116,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		[DataMember]
 		public virtual Int64?  CountryID { get; set; }
 
-		/// <summary>
-		/// StringLength on a DateTime? is not a string length; a maximum of 21 presumably matches a
-		/// formatted timestamp, but the value itself is a DateTime.
-		/// </summary>
 		[DisplayName("创建时间")]
-		[StringLength(21)]
 		[DataMember]
 		public virtual DateTime?  CreateTime { get; set; }
 
@@ -181,7 +176,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		public virtual string TreeID { get; set; }
 
 		[DataMember]
-		[StringLength(21)]
 		[DisplayName("更新时间")]
 		public virtual DateTime?  UpdateTime { get; set; }
 		#endregion	

@@ -221,7 +221,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///<summary>
         /// 创建时间 , Nullable field
         ///</summary>
-        [System.ComponentModel.DataAnnotations.StringLength(21)]
         [DataMember()]
         [DisplayName("创建时间")]
         public virtual System.Nullable<DateTime> CreateTime

@@ -48,7 +48,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 						/// states; null is distinct from false when read or filtered.
 						/// </summary>
 						[DataMember]
-						[StringLength(1)]
 						[DisplayName("是否子节点")]	
 		public virtual Nullable<bool> IsChild
 		{
@@ -56,7 +55,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 			set;
 		}
 						[DataMember]
-						[StringLength(1)]
 						[DisplayName("是否已删除")]	
 		public virtual Nullable<bool> IsDeleted
 		{
@@ -64,7 +62,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 			set;
 		}
 						[DataMember]
-						[StringLength(1)]
 						[DisplayName("是否显示")]	
 		public virtual Nullable<bool> IsShow
 		{
@@ -126,12 +123,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 			get;
 			set;
 		}
-						/// <summary>
-						/// StringLength(21) applies to a DateTime? property; StringLength validates
-						/// string values, so this limit is not applied as a length check here.
-						/// </summary>
 						[DataMember]
-						[StringLength(21)]
 						[DisplayName("更新时间")]	
 		public virtual Nullable<DateTime> UpdateTime
 		{
@@ -175,7 +167,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 			set;
 		}
 						[DataMember]
-						[StringLength(21)]
 						[DisplayName("创建时间")]	
 		public virtual Nullable<DateTime> CreateTime
 		{

@@ -59,12 +59,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 			get;
 			set;
 		}
-						/// <summary>
-						/// StringLength(21) applies to a DateTime? property; it is not a length
-						/// limit on the stored time.
-						/// </summary>
 						[DataMember]
-						[StringLength(21)]
 						[DisplayName("创建时间")]	
 		public virtual Nullable<DateTime> CreateTime
 		{

@@ -153,7 +153,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[DisplayName("创建时间")]        
-		[StringLength(21)]
         public virtual DateTime? CreateTime { get; set; }
         
 		/// <summary>
@@ -169,7 +168,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[DisplayName("是否已删除")]        
-		[StringLength(1)]
         public virtual bool? IsDeleted { get; set; }
         
 		/// <summary>
@@ -177,7 +175,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[DisplayName("是否显示")]        
-		[StringLength(1)]
         public virtual bool? IsShow { get; set; }
         
 		/// <summary>
@@ -193,7 +190,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[DisplayName("更新时间")]        
-		[StringLength(21)]
         public virtual DateTime? UpdateTime { get; set; }
         
 		/// <summary>

@@ -111,7 +111,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[DisplayName("创建时间")]        
-		[StringLength(21)]
         public virtual DateTime? CreateTime { get; set; }
         
 		/// <summary>
@@ -151,7 +150,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[DisplayName("延期时间")]        
-		[StringLength(21)]
         public virtual DateTime? DelayTime { get; set; }
         
 		/// <summary>

@@ -238,7 +238,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 创建时间
         /// </summary>        
         [DataMember, DisplayName("创建时间")]
-        [StringLength(21)]
         public virtual System.Nullable<DateTime> CreateTime
         {
             get { return this.createTime; }
@@ -288,7 +287,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 是否已删除
         /// </summary>        
         [DataMember, DisplayName("是否已删除")]
-        [StringLength(1)]
         public virtual System.Nullable<Boolean> IsDeleted
         {
             get { return this.isDeleted; }
@@ -298,7 +296,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 是否显示
         /// </summary>        
         [DataMember, DisplayName("是否显示")]
-        [StringLength(1)]
         public virtual System.Nullable<Boolean> IsShow
         {
             get { return this.isShow; }
@@ -318,7 +315,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 更新时间
         /// </summary>        
         [DataMember, DisplayName("更新时间")]
-        [StringLength(21)]
         public virtual System.Nullable<DateTime> UpdateTime
         {
             get { return this.updateTime; }

@@ -276,7 +276,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 创建时间
         /// </summary>        
         [DataMember, DisplayName("创建时间")]
-        [StringLength(21)]
         public virtual System.Nullable<DateTime> CreateTime
         {
             get { return this.createTime; }

@@ -84,7 +84,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 
         [DataMember]
 		[DisplayName("创建时间")]
-		[StringLength(21)]
 		public virtual DateTime? CreateTime
 		{
 			get

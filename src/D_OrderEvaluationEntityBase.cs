@@ -112,7 +112,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 
         [DataMember]
 		[DisplayName("创建时间")]
-		[StringLength(21)]
 		public virtual DateTime? CreateTime
 		{
 			get
@@ -232,7 +231,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 
         [DataMember]
 		[DisplayName("是否已删除")]
-		[StringLength(1)]
 		public virtual bool? IsDeleted
 		{
 			get
@@ -247,7 +245,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 
         [DataMember]
 		[DisplayName("是否显示")]
-		[StringLength(1)]
 		public virtual bool? IsShow
 		{
 			get

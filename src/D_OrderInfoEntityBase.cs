@@ -79,12 +79,9 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 属性:创建时间
         /// </summary>
         [DataMember]
-        [StringLength(21)]
         [DisplayName("创建时间")]
         public virtual System.DateTime? CreateTime
         {
-            // StringLength is applied here to a DateTime value; 21 is the stored text width that
-            // the data layer uses for this column.
             get;
             set;
         }
@@ -129,7 +126,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 属性:预期完成时间
         /// </summary>
         [DataMember]
-        [StringLength(21)]
         [DisplayName("预期完成时间")]
         public virtual System.DateTime? FinishDate
         {
@@ -141,12 +137,10 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 属性:是否加急
         /// </summary>
         [DataMember]
-        [StringLength(1)]
         [DisplayName("是否加急")]
         public virtual System.Boolean? IsUrgent
         {
-            // A StringLength of 1 on a nullable Boolean corresponds to a single-character storage
-            // column; null means urgency was never set.
+            // Null means urgency was never set.
             get;
             set;
         }
@@ -291,7 +285,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 属性:更新时间
         /// </summary>
         [DataMember]
-        [StringLength(21)]
         [DisplayName("更新时间")]
         public virtual System.DateTime? UpdateTime
         {

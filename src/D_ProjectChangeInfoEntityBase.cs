@@ -63,7 +63,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:创建时间
         /// </summary>
-        [StringLength(21)]
         [DataMember]
         [DisplayName("创建时间")]
         public virtual System.DateTime? CreateTime
@@ -99,13 +98,11 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:剩余时间
         /// </summary>
-        [StringLength(21)]
         [DataMember]
         [DisplayName("剩余时间")]
         public virtual System.DateTime? RemainTime
         {
-            // RemainTime holds a point in time as a DateTime rather than a duration; StringLength
-            // 21 gives its stored text width.
+            // RemainTime holds a point in time as a DateTime rather than a duration.
             get;
             set;
         }

@@ -183,7 +183,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 创建时间
         /// </summary>
         [DisplayName("创建时间")]
-        [StringLength(21)]
         [DataMemberAttribute()]
         public virtual DateTime? CreateTime
         {
@@ -219,7 +218,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 是否已删除
         /// </summary>
         [DisplayName("是否已删除")]
-        [StringLength(1)]
         [DataMemberAttribute()]
         public virtual bool? IsDeleted
         {
@@ -231,7 +229,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 是否显示
         /// </summary>
         [DisplayName("是否显示")]
-        [StringLength(1)]
         [DataMemberAttribute()]
         public virtual bool? IsShow
         {

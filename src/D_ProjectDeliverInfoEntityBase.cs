@@ -107,7 +107,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 创建时间
         /// </summary>
         [DisplayName("创建时间")]
-        [StringLength(21)]
         [DataMemberAttribute()]
         public virtual DateTime? CreateTime
         {

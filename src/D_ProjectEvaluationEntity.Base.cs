@@ -25,12 +25,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		}
  		#endregion
 		#region CreateTime(创建时间 )
-		/// <summary>
-		/// CreateTime is a nullable DateTime, so StringLength(21) has nothing to check here. The
-		/// attribute only records the column width.
-		/// </summary>
 		[DisplayName("创建时间")]
-		[StringLength(21)]
 		[DataMember]
 		public virtual System.DateTime? CreateTime { get; set; }
 		/// <summary>
@@ -128,12 +123,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		public const string EVALUATIONOBJECTTYPE_LABEL = "评价对象类别";
 		#endregion
 		#region IsDeleted(是否已删除 )
-		/// <summary>
-		/// StringLength(1) has no effect on a Boolean?, so null, true and false all pass
-		/// validation.
-		/// </summary>
 		[DisplayName("是否已删除")]
-		[StringLength(1)]
 		[DataMember]
 		public virtual System.Boolean? IsDeleted { get; set; }
 		[DataMember]
@@ -143,7 +133,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		#endregion
 		#region IsShow(是否显示 )
 		[DisplayName("是否显示")]
-		[StringLength(1)]
 		[DataMember]
 		public virtual System.Boolean? IsShow { get; set; }
 		[DataMember]

@@ -67,12 +67,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		public const string CATALOGTYPE_LABEL = "分类类型";
 		#endregion
 		#region CreateTime(创建时间 )
-		/// <summary>
-		/// StringLength(21) on a DateTime? does not constrain the value. It only reflects the
-		/// column definition.
-		/// </summary>
 		[DisplayName("创建时间")]
-		[StringLength(21)]
 		[DataMember]
 		public virtual System.DateTime? CreateTime { get; set; }
 		[DataMember]
@@ -106,7 +101,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		#endregion
 		#region IsDeleted(是否已删除 )
 		[DisplayName("是否已删除")]
-		[StringLength(1)]
 		[DataMember]
 		public virtual System.Boolean? IsDeleted { get; set; }
 		[DataMember]
@@ -116,7 +110,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		#endregion
 		#region IsShow(是否显示 )
 		[DisplayName("是否显示")]
-		[StringLength(1)]
 		[DataMember]
 		public virtual System.Boolean? IsShow { get; set; }
 		[DataMember]
@@ -163,7 +156,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		#endregion
 		#region UpdateTime(更新时间 )
 		[DisplayName("更新时间")]
-		[StringLength(21)]
 		[DataMember]
 		public virtual System.DateTime? UpdateTime { get; set; }
 		[DataMember]

@@ -83,7 +83,6 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("创建时间")]
-        [StringLength(21)]
         public virtual DateTime? CreateTime
         {
             get
@@ -245,7 +244,6 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("是否已删除")]
-        [StringLength(1)]
         public virtual bool? IsDeleted
         {
             get
@@ -263,7 +261,6 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("是否包含产品")]
-        [StringLength(1)]
         public virtual bool? IsIncludeProduct
         {
             get
@@ -281,7 +278,6 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("是否显示")]
-        [StringLength(1)]
         public virtual bool? IsShow
         {
             get
@@ -427,7 +423,6 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("更新时间")]
-        [StringLength(21)]
         public virtual DateTime? UpdateTime
         {
             get

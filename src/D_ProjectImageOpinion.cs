@@ -75,7 +75,6 @@ namespace BelriFen.Obrenix.BusinessEntity {
             this.EntityName = "D_ProjectImageOpinion";
         }
         [DisplayName("创建时间")]
-        [StringLength(21)]
         [DataMember()]
         public virtual System.Nullable<System.DateTime> CreateTime {
             get {
@@ -425,7 +424,6 @@ namespace BelriFen.Obrenix.BusinessEntity {
             }
         }
         [DisplayName("创建时间")]
-        [StringLength(3)]
         [DataMember()]
         public virtual System.Nullable<System.DateTime> CreateTime {
             get {
@@ -624,7 +622,6 @@ namespace BelriFen.Obrenix.BusinessEntity {
             }
         }
         [DisplayName("更新时间")]
-        [StringLength(3)]
         [DataMember()]
         public virtual System.Nullable<System.DateTime> UpdateTime {
             get {

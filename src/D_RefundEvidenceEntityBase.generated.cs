@@ -24,7 +24,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[global::System.ComponentModel.DisplayName("创建时间")]
-		[global::System.ComponentModel.DataAnnotations.StringLength(21)]
 		public virtual DateTime? CreateTime { get; set; }
 
 		/// <summary>

@@ -171,7 +171,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
 		[DisplayName("创建时间")]
-        [StringLength(21)]
         public virtual DateTime? CreateTime
         {
             get { return _createTime; }
@@ -195,7 +194,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
 		[DisplayName("是否已删除")]
-        [StringLength(1)]
         public virtual bool? IsDeleted
         {
             get { return _isDeleted; }
@@ -243,7 +241,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
 		[DisplayName("更新时间")]
-        [StringLength(21)]
         public virtual DateTime? UpdateTime
         {
             get { return _updateTime; }

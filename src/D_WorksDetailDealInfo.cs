@@ -94,7 +94,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 			get;set;
 		}
 
-		[StringLength(21)]
 		[DataMember()]
 		[System.ComponentModel.DisplayName("创建时间")]
 		public virtual Nullable<DateTime> CreateTime

@@ -140,7 +140,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 			get;set;
 		}
 
-		[StringLength(21)]
 		[DataMember()]
 		[System.ComponentModel.DisplayName("创建时间")]
 		public virtual Nullable<DateTime> CreateTime
@@ -224,7 +223,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 			get;set;
 		}
 
-		[StringLength(1)]
 		[DataMember()]
 		[System.ComponentModel.DisplayName("是否已删除")]
 		public virtual Nullable<bool> IsDeleted
@@ -232,7 +230,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 			get;set;
 		}
 
-		[StringLength(1)]
 		[DataMember()]
 		[System.ComponentModel.DisplayName("是否包含产品")]
 		public virtual Nullable<bool> IsIncludeProduct
@@ -240,7 +237,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 			get;set;
 		}
 
-		[StringLength(1)]
 		[DataMember()]
 		[System.ComponentModel.DisplayName("是否显示")]
 		public virtual Nullable<bool> IsShow
@@ -291,7 +287,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 			get;set;
 		}
 
-		[StringLength(21)]
 		[DataMember()]
 		[System.ComponentModel.DisplayName("更新时间")]
 		public virtual Nullable<DateTime> UpdateTime

@@ -137,23 +137,16 @@ namespace BelriFen.Obrenix.BusinessEntity
         [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "查看所需积分应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? ViewBonus { get; set; }
 
-        /// <summary>
-        /// StringLength(1) is applied to a Boolean? here, and likewise on IsRec, IsShow and
-        /// IsDeleted. The length only lines up with a one-character column in the data store.
-        /// </summary>
         [DataMember]
         [DisplayName("允许评论")]
-        [StringLength(1)]
         public virtual Boolean? AllowComments { get; set; }
 
         [DataMember]
         [DisplayName("是否推荐")]
-        [StringLength(1)]
         public virtual Boolean? IsRec { get; set; }
 
         [DataMember]
         [DisplayName("是否显示")]
-        [StringLength(1)]
         public virtual Boolean? IsShow { get; set; }
 
         /// <summary>
@@ -183,13 +176,8 @@ namespace BelriFen.Obrenix.BusinessEntity
         [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? CreatorID { get; set; }
 
-        /// <summary>
-        /// StringLength(21) is applied to a DateTime?, as it is on UpdateTime. It describes the
-        /// stored text width, not the .NET value.
-        /// </summary>
         [DataMember]
         [DisplayName("创建时间")]
-        [StringLength(21)]
         public virtual DateTime? CreateTime { get; set; }
 
         [DataMember]
@@ -199,7 +187,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 
         [DataMember]
         [DisplayName("更新时间")]
-        [StringLength(21)]
         public virtual DateTime? UpdateTime { get; set; }
 
         /// <summary>
@@ -208,7 +195,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("是否已删除")]
-        [StringLength(1)]
         public virtual Boolean? IsDeleted { get; set; }
 
         public override string EntityID

@@ -56,7 +56,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///创建时间
 		///</summary>
 		[DataMember]
-		[StringLength( 21 )]
 		[DisplayName("创建时间")]
 		public virtual System.DateTime? CreateTime {get; set; }
 		
@@ -83,7 +82,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///生效时间
 		///</summary>
 		[DataMember]
-		[StringLength( 21 )]
 		[DisplayName("生效时间")]
 		public virtual System.DateTime? EffectTime {get; set; }
 		
@@ -92,7 +90,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///失效时间
 		///</summary>
 		[DataMember]
-		[StringLength( 21 )]
 		[DisplayName("失效时间")]
 		public virtual System.DateTime? ExpireTime {get; set; }
 		
@@ -128,7 +125,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///是否启用
 		///</summary>
 		[DataMember]
-		[StringLength( 1 )]
 		[DisplayName("是否启用")]
 		public virtual System.Boolean? IsEnable {get; set; }
 		
@@ -182,7 +178,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///更新时间
 		///</summary>
 		[DataMember]
-		[StringLength( 21 )]
 		[DisplayName("更新时间")]
 		public virtual System.DateTime? UpdateTime {get; set; }
 		

@@ -66,7 +66,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		[DataMember]
 		public virtual Int64?  AttentionID { get; set; }
 
-		[StringLength(21)]
 		[DataMember]
 		[DisplayName("创建时间")]
 		public virtual DateTime?  CreateTime { get; set; }

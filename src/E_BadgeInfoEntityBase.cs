@@ -112,13 +112,8 @@ namespace BelriFen.Obrenix.BusinessEntity
 		[StringLength(512)]
 		public virtual string BadgeName { get; set; }
 
-		/// <summary>
-		/// StringLength(1) sits on a Boolean? here, not a string, so it places no limit on the
-		/// stored value.
-		/// </summary>
 		[DisplayName("可否自选")]
 		[DataMember]
-		[StringLength(1)]
 		public virtual Boolean?  CanSelfChoice { get; set; }
 
 		[DataMember]
@@ -127,7 +122,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		public virtual string Code { get; set; }
 
 		[DisplayName("创建时间")]
-		[StringLength(21)]
 		[DataMember]
 		public virtual DateTime?  CreateTime { get; set; }
 
@@ -140,14 +134,12 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// Nothing in this class requires EffectiveTime to come before ExpireTime, and either may
 		/// be null.
 		/// </summary>
-		[StringLength(21)]
 		[DataMember]
 		[DisplayName("生效时间")]
 		public virtual DateTime?  EffectiveTime { get; set; }
 
 		[DataMember]
 		[DisplayName("失效时间")]
-		[StringLength(21)]
 		public virtual DateTime?  ExpireTime { get; set; }
 
 		[DataMember]

@@ -145,11 +145,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		}
 		
 		private Nullable<DateTime> _CreateTime;
-		/// <summary>
-		/// StringLength is applied to a DateTime? property here. The limit of 21 is meant for the
-		/// formatted text, not the value itself.
-		/// </summary>
-		[DataMember][StringLength(21),DisplayName("创建时间")] 
+		[DataMember][DisplayName("创建时间")] 
 		public virtual Nullable<DateTime> CreateTime
 		{
 		    get { return this._CreateTime; }
@@ -166,10 +162,9 @@ namespace BelriFen.Obrenix.BusinessEntity
 		
 		private Nullable<Boolean> _IsDeleted;
 		/// <summary>
-		/// The length of 1 matches a single-character boolean column. The property itself holds
-		/// only true, false or null.
+		/// The property holds only true, false or null.
 		/// </summary>
-		[DataMember][StringLength(1),DisplayName("是否已删除")] 
+		[DataMember][DisplayName("是否已删除")] 
 		public virtual Nullable<Boolean> IsDeleted
 		{
 		    get { return this._IsDeleted; }
@@ -177,7 +172,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		}
 		
 		private Nullable<Boolean> _IsShow;
-		[DataMember][StringLength(1),DisplayName("是否显示")] 
+		[DataMember][DisplayName("是否显示")] 
 		public virtual Nullable<Boolean> IsShow
 		{
 		    get { return this._IsShow; }
@@ -193,7 +188,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		}
 		
 		private Nullable<DateTime> _UpdateTime;
-		[DataMember][StringLength(21),DisplayName("更新时间")] 
+		[DataMember][DisplayName("更新时间")] 
 		public virtual Nullable<DateTime> UpdateTime
 		{
 		    get { return this._UpdateTime; }

@@ -99,7 +99,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		}
 		
 		private Nullable<DateTime> _CreateTime;
-		[DataMember][StringLength(21),DisplayName("创建时间")] 
+		[DataMember][DisplayName("创建时间")] 
 		public virtual Nullable<DateTime> CreateTime
 		{
 		    get { return this._CreateTime; }
@@ -167,11 +167,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         }
 
 		private Nullable<DateTime> _DealTime;
-		/// <summary>
-		/// StringLength is applied to a DateTime? property here. The limit of 21 is meant for the
-		/// formatted text, not the value itself.
-		/// </summary>
-		[DataMember][StringLength(21),DisplayName("处理时间")] 
+		[DataMember][DisplayName("处理时间")] 
 		public virtual Nullable<DateTime> DealTime
 		{
 		    get { return this._DealTime; }

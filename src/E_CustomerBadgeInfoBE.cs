@@ -81,10 +81,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		public const string CREATETIME_LABEL = "创建时间";
-		/// <summary>
-		/// The StringLength(21) on CreateTime, EffectiveTime and ExpireTime sits on DateTime
-		/// values, not strings; no length rule applies to these values as they are shown.
-		/// </summary>
 		private Nullable<System.DateTime> _CreateTime;
 
 		/// <summary> 
@@ -310,7 +306,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <summary>
 		/// 创建时间
 		/// </summary>
-		[StringLength(21)]
 		[DataMember]
 		[DisplayName("创建时间")]
 		public virtual Nullable<System.DateTime> CreateTime
@@ -364,7 +359,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <summary>
 		/// 生效时间
 		/// </summary>
-		[StringLength(21)]
 		[DataMember]
 		[DisplayName("生效时间")]
 		public virtual Nullable<System.DateTime> EffectiveTime
@@ -382,7 +376,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <summary>
 		/// 失效时间
 		/// </summary>
-		[StringLength(21)]
 		[DataMember]
 		[DisplayName("失效时间")]
 		public virtual Nullable<System.DateTime> ExpireTime

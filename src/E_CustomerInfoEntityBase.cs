@@ -293,7 +293,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("生日")]
-        [StringLength(21)]
         public virtual DateTime? Birthday
         {
                 get;
@@ -326,7 +325,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("注册时间")]
-        [StringLength(21)]
         public virtual DateTime? CreateTIme
         {
                 get;
@@ -469,7 +467,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("入职日期")]
-        [StringLength(21)]
         public virtual DateTime? EntryDate
         {
                 get;
@@ -766,7 +763,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("最后修改时间")]
-        [StringLength(21)]
         public virtual DateTime? UpdateTime
         {
                 get;

@@ -97,7 +97,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 创建时间 字段名：CreateTime
         ///</summary>
         [DataMember]
-        [StringLength(21)]
         [DisplayName("创建时间")]
     	public virtual DateTime? CreateTime { get; set; }
 
@@ -113,7 +112,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 失效时间 字段名：EndTime
         ///</summary>
         [DataMember]
-        [StringLength(21)]
         [DisplayName("失效时间")]
     	public virtual DateTime? EndTime { get; set; }
 
@@ -201,7 +199,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 生效时间 字段名：StartTime
         ///</summary>
         [DataMember]
-        [StringLength(21)]
         [DisplayName("生效时间")]
     	public virtual DateTime? StartTime { get; set; }
         /// <summary>

@@ -97,7 +97,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 创建时间 字段名：CreateTime
         ///</summary>
         [DataMember]
-        [StringLength(21)]
         [DisplayName("创建时间")]
     	public virtual DateTime? CreateTime { get; set; }
 
@@ -121,7 +120,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 失效时间 字段名：EndTime
         ///</summary>
         [DataMember]
-        [StringLength(21)]
         [DisplayName("失效时间")]
     	public virtual DateTime? EndTime { get; set; }
 
@@ -129,7 +127,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 有效性标志 字段名：IsValid
         ///</summary>
         [DataMember]
-        [StringLength(1)]
         [DisplayName("有效性标志")]
     	public virtual System.Boolean? IsValid { get; set; }
 
@@ -201,7 +198,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 生效时间 字段名：StartTime
         ///</summary>
         [DataMember]
-        [StringLength(21)]
         [DisplayName("生效时间")]
     	public virtual DateTime? StartTime { get; set; }
         /// <summary>

@@ -50,7 +50,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 				
 		[DisplayName("创建时间")]
 		[DataMember]
-		[StringLength(21)]
 		public virtual System.Nullable< System.DateTime > CreateTime
 		{
 			get { return this.m_CreateTime; } 

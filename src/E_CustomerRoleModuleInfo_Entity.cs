@@ -62,11 +62,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 			set { this.m_Code = value; }
 		}
 		
-		/// <summary>
-		/// StringLength has no effect on a DateTime? value, so CreateTime is not length-checked at
-		/// all.
-		/// </summary>
-		[StringLength(21)]
 		[DisplayName("创建时间")]
 		[DataMember]
 		public virtual System.Nullable< System.DateTime > CreateTime
@@ -90,7 +85,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DisplayName("失效时间")]
 		[DataMember]
-		[StringLength(21)]
 		public virtual System.Nullable< System.DateTime > EndTime
 		{
 			get { return this.m_EndTime; } 
@@ -155,7 +149,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		}
 		
 		[DisplayName("生效时间")]
-		[StringLength(21)]
 		[DataMember]
 		public virtual System.Nullable< System.DateTime > StartTime
 		{

@@ -64,10 +64,8 @@ namespace BelriFen.Obrenix.BusinessEntity
 		}
 		
 		/// <summary>
-		/// This length limit is ignored for non-string values; the date is unconstrained apart from
-		/// the range of DateTime.
+		/// The date is unconstrained apart from the range of DateTime.
 		/// </summary>
-		[StringLength(21)]
 		[DisplayName("创建时间")]
 		[DataMember]
 		public virtual System.Nullable< System.DateTime > CreateTime
@@ -85,7 +83,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 			set { this.m_CreatorID = value; }
 		}
 		
-		[StringLength(21)]
 		[DataMember]
 		[DisplayName("失效时间")]
 		public virtual System.Nullable< System.DateTime > EndTime
@@ -171,7 +168,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// StartTime and EndTime are both optional and unordered; a null on either side passes
 		/// validation.
 		/// </summary>
-		[StringLength(21)]
 		[DataMember]
 		[DisplayName("生效时间")]
 		public virtual System.Nullable< System.DateTime > StartTime

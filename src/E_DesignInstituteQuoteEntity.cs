@@ -250,7 +250,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 /// <value>"创建时间"</value>
 /// <returns>"创建时间"</returns>
 [DataMember]
-[StringLength(21)]
 [DisplayName("创建时间")]
 		public virtual System.Nullable<System.DateTime> CreateTime
 		{
@@ -470,7 +469,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 /// <value>"更新时间"</value>
 /// <returns>"更新时间"</returns>
 [DataMember]
-[StringLength(21)]
 [DisplayName("更新时间")]
 		public virtual System.Nullable<System.DateTime> UpdateTime
 		{

@@ -90,7 +90,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>	
 		[DataMember]
 		[DisplayName("创建时间")]
-		[StringLength(21)]
 		public virtual DateTime? CreateTime
 		{
 			get{return v_CreateTime;}
@@ -138,7 +137,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>	
 		[DataMember]
 		[DisplayName("是否子节点")]
-		[StringLength(1)]
 		public virtual bool? IsChild
 		{
 			get{return v_IsChild;}
@@ -150,7 +148,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>	
 		[DataMember]
 		[DisplayName("是否启用")]
-		[StringLength(1)]
 		public virtual bool? IsEnable
 		{
 			get{return v_IsEnable;}

@@ -205,7 +205,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>	
 		[DataMember]
 		[DisplayName("确认时间")]
-		[StringLength(21)]
 		public virtual DateTime? ConfirmTime
 		{
 			get{return v_ConfirmTime;}
@@ -217,7 +216,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>	
 		[DataMember]
 		[DisplayName("创建时间")]
-		[StringLength(21)]
 		public virtual DateTime? CreateTime
 		{
 			get{return v_CreateTime;}

@@ -118,7 +118,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         
 		[DataMember]
 		[DisplayName("创建时间")]
-		[StringLength(21)]
 		public virtual System.DateTime? CreateTime
 		{ 
 		
@@ -191,7 +190,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         
 		[DataMember]
 		[DisplayName("最后失败时间")]
-		[StringLength(21)]
 		public virtual System.DateTime? FailedTime
 		{ 
 		
@@ -241,7 +239,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         
 		[DataMember]
 		[DisplayName("最后登录时间")]
-		[StringLength(21)]
 		public virtual System.DateTime? LatestLoginTime
 		{ 
 		
@@ -252,7 +249,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         
 		[DataMember]
 		[DisplayName("最后修改时间")]
-		[StringLength(21)]
 		public virtual System.DateTime? LatestModifyTime
 		{ 
 		

@@ -65,7 +65,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		
 		[DataMember]
 		[DisplayName("创建时间")]
-		[StringLength(21)]
 		public virtual System.DateTime? CreateTime
 		{ 
 		

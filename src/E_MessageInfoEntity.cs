@@ -44,11 +44,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 创建时间:System.DateTime
         /// </summary>
         private DateTime? m_createTime;
-        /// <summary>
-        /// CreateTime is a DateTime? and carries a StringLength limit rather than a Range. The 21
-        /// is the width declared for the column.
-        /// </summary>
-        [StringLength(21)]
         [DataMember]
         [DisplayName("创建时间")]
         public virtual DateTime? CreateTime
@@ -239,10 +234,8 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         private bool? m_isSystem;
         /// <summary>
-        /// IsSystem is a bool? but is described as a one-character column. The StringLength(1)
-        /// reflects that column width.
+        /// IsSystem is a bool? but is described as a one-character column.
         /// </summary>
-        [StringLength(1)]
         [DataMember]
         [DisplayName("是否系统消息")]
         public virtual bool? IsSystem

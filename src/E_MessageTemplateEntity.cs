@@ -96,10 +96,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 创建时间:System.DateTime
         /// </summary>
         private DateTime? m_createTime;
-        /// <summary>
-        /// The 21 is the declared width of the CreateTime column.
-        /// </summary>
-        [StringLength(21)]
         [DataMember]
         [DisplayName("创建时间")]
         public virtual DateTime? CreateTime
@@ -153,7 +149,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// IsDeleted is a flag on the record, not a removal. Queries that should skip deleted
         /// templates have to filter on it themselves.
         /// </summary>
-        [StringLength(1)]
         [DataMember]
         [DisplayName("是否已删除")]
         public virtual bool? IsDeleted

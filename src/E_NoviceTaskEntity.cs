@@ -38,10 +38,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 创建时间:System.DateTime
         /// </summary>
         private DateTime? m_createTime;
-        /// <summary>
-        /// The 21 is the declared width of the CreateTime column.
-        /// </summary>
-        [StringLength(21)]
         [DataMember]
         [DisplayName("创建时间")]
         public virtual DateTime? CreateTime
@@ -123,7 +119,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// IsFinished is a bool? described as a one-character column. Null means no state has been
         /// recorded, which is distinct from false.
         /// </summary>
-        [StringLength(1)]
         [DataMember]
         [DisplayName("是否完成")]
         public virtual bool? IsFinished

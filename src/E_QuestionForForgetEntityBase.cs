@@ -129,11 +129,9 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		private DateTime? createTime;
 		/// <summary>
-		/// StringLength on a DateTime? property has no length to measure, so this attribute limits
-		/// nothing here; the value may stay null when no creation time is known.
+		/// The value may stay null when no creation time is known.
 		/// </summary>
 		[DisplayName("创建时间")]
-		[StringLength(21)]
 		[DataMemberAttribute]
 		public virtual DateTime? CreateTime
 		{

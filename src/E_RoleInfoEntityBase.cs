@@ -199,11 +199,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 创建时间
 		/// </summary>
 		private DateTime? createTime;
-		/// <summary>
-		/// StringLength on a DateTime? has no length to measure, so this attribute limits nothing.
-		/// </summary>
 		[DisplayName("创建时间")]
-		[StringLength(21)]
 		[DataMemberAttribute]
 		public virtual DateTime? CreateTime
 		{
@@ -246,11 +242,9 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		private bool? isValid;
 		/// <summary>
-		/// StringLength(1) on a bool? has no length to measure; the flag can be true, false or
-		/// null, and null is not treated as either.
+		/// The flag can be true, false or null, and null is not treated as either.
 		/// </summary>
 		[DisplayName("有效性标志")]
-		[StringLength(1)]
 		[DataMemberAttribute]
 		public virtual bool? IsValid
 		{

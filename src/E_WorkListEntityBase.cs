@@ -155,13 +155,8 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 创建时间
 		/// </summary>
 		private DateTime? createTime;
-		/// <summary>
-		/// StringLength(21) on a DateTime? has no length to measure, so it limits nothing; the same
-		/// holds for UpdateTime.
-		/// </summary>
 		[DataMemberAttribute]
 		[DisplayName("创建时间")]
-		[StringLength(21)]
 		public virtual DateTime? CreateTime
 		{
 			get { return this.createTime; }
@@ -203,12 +198,10 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		private bool? isShow;
 		/// <summary>
-		/// StringLength(1) on a bool? does nothing; IsShow can also be null, which is neither shown
-		/// nor hidden here.
+		/// IsShow can also be null, which is neither shown nor hidden here.
 		/// </summary>
 		[DataMemberAttribute]
 		[DisplayName("是否显示")]
-		[StringLength(1)]
 		public virtual bool? IsShow
 		{
 			get { return this.isShow; }
@@ -238,7 +231,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMemberAttribute]
 		[DisplayName("更新时间")]
-		[StringLength(21)]
 		public virtual DateTime? UpdateTime
 		{
 			get { return this.updateTime; }

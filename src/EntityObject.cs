@@ -236,7 +236,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("创建时间")]
-        [StringLength(21)]
         public virtual Nullable<System.DateTime> CreateTime
         {
             get { return this.mCreateTime; }
@@ -279,7 +278,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("是否已删除")]
-        [StringLength(1)]
         public virtual Nullable<bool> IsDeleted
         {
             get { return this.mIsDeleted; }
@@ -336,7 +334,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("更新时间")]
-        [StringLength(21)]
         public virtual Nullable<System.DateTime> UpdateTime
         {
             get { return this.mUpdateTime; }
@@ -571,7 +568,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("创建时间")]
-        [StringLength(21)]
         public virtual Nullable<System.DateTime> CreateTime
         {
             get { return this.mCreateTime; }

@@ -81,7 +81,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///是否开通取款
 		///</summary>
 		[DataMember]
-		[StringLength( 1 )]
 		[DisplayName("是否开通取款")]
 		public virtual System.Boolean? CanDrawal {get; set; }
 		
@@ -90,7 +89,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///创建时间
 		///</summary>
 		[DataMember]
-		[StringLength( 21 )]
 		[DisplayName("创建时间")]
 		public virtual System.DateTime? CreateTime {get; set; }
 		
@@ -153,7 +151,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///最后变动时间
 		///</summary>
 		[DataMember]
-		[StringLength( 21 )]
 		[DisplayName("最后变动时间")]
 		public virtual System.DateTime? LatestChangeTime {get; set; }
 		

@@ -308,7 +308,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("创建时间")]
         [DataMember]
-        [StringLength(21)]
         public virtual Nullable<DateTime> CreateTime
         {
             // CreateTime, SubmitTime and SupplyTime are nullable DateTime values, so null means
@@ -527,7 +526,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("提交时间")]
         [DataMember]
-        [StringLength(21)]
         public virtual Nullable<DateTime> SubmitTime
         {
             get;
@@ -539,7 +537,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("实际充值时间")]
         [DataMember]
-        [StringLength(21)]
         public virtual Nullable<DateTime> SupplyTime
         {
             get;

@@ -195,7 +195,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("创建时间")]
         [DataMember]
-        [StringLength(21)]
         public virtual Nullable<DateTime> CreateTime
         {
             get;

@@ -450,11 +450,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <value name="CanDraw">是否支持取款值</value>
 		[DataMember]
 		[DisplayName("是否支持取款")]
-		[StringLength(1)]
 		public virtual System.Nullable<System.Boolean> CanDraw {
-			// The bool? property also carries StringLength(1). StringLength validation expects a
-			// string, so this bool? property can fail DataAnnotations validation when it holds a
-			// value.
 			get {
 				return this.canDraw;
 			}
@@ -469,7 +465,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <value name="CanOnline">是否线上支付值</value>
 		[DataMember]
 		[DisplayName("是否线上支付")]
-		[StringLength(1)]
 		public virtual System.Nullable<System.Boolean> CanOnline {
 			get {
 				return this.canOnline;
@@ -485,7 +480,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <value name="CanPay">是否支持充值值</value>
 		[DataMember]
 		[DisplayName("是否支持充值")]
-		[StringLength(1)]
 		public virtual System.Nullable<System.Boolean> CanPay {
 			get {
 				return this.canPay;
@@ -501,10 +495,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <value name="CreateTime">时间值</value>
 		[DataMember]
 		[DisplayName("创建时间")]
-		[StringLength(21)]
 		public virtual System.Nullable<System.DateTime> CreateTime {
-			// CreateTime is a DateTime? but carries StringLength(21). This is the same kind of
-			// mismatch as on the boolean flags, and it also matters when validation runs.
 			get {
 				return this.createTime;
 			}

@@ -200,7 +200,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayNameAttribute("创建时间")]
         [DataMemberAttribute()]
-        [StringLength(21)]
         public virtual System.Nullable<DateTime> CreateTime
         {
             get

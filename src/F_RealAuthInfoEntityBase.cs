@@ -599,13 +599,8 @@ namespace BelriFen.Obrenix.BusinessEntity
             get { return cityName; }
             set { cityName = value; }
         }
-        /// <summary>
-        /// StringLength is placed on a DateTime? property here. The value 21 mirrors the column
-        /// metadata rather than a limit the property enforces on its own type.
-        /// </summary>
         [DisplayName("确认时间")]
         [DataMember]
-        [StringLength(21)]
         public virtual DateTime? ConfirmTime
         {
             get { return confirmTime; }
@@ -613,7 +608,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         }
         [DataMember]
         [DisplayName("创建时间")]
-        [StringLength(21)]
         public virtual DateTime? CreateTime
         {
             get { return createTime; }
@@ -723,7 +717,6 @@ namespace BelriFen.Obrenix.BusinessEntity
             get { return updateContent; }
             set { updateContent = value; }
         }
-        [StringLength(21)]
         [DisplayName("更新时间")]
         [DataMember]
         public virtual DateTime? UpdateTime

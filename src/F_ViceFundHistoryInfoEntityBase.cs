@@ -224,7 +224,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 创建时间:NULL
         /// </summary>
         [DataMember]
-        [StringLength(21)]
         [DisplayName("创建时间")]
 		public virtual DateTime? CreateTime
 		{
@@ -248,7 +247,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 生效时间:NULL
         /// </summary>
         [DataMember]
-        [StringLength(21)]
         [DisplayName("生效时间")]
 		public virtual DateTime? EffectiveTime
 		{
@@ -260,7 +258,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 过期时间:NULL
         /// </summary>
         [DataMember]
-        [StringLength(21)]
         [DisplayName("过期时间")]
 		public virtual DateTime? ExpireTme
 		{
@@ -308,7 +305,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 获得时间:NULL
         /// </summary>
         [DataMember]
-        [StringLength(21)]
         [DisplayName("获得时间")]
 		public virtual DateTime? GetTime
 		{
@@ -332,7 +328,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 是否互斥:NULL
         /// </summary>
         [DataMember]
-        [StringLength(1)]
         [DisplayName("是否互斥")]
 		public virtual bool? IsMutuallyExclusive
 		{

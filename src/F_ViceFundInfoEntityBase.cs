@@ -252,7 +252,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>		
         [DataMember]
 		[DisplayName("创建时间")]
-		[StringLength(21)]
 		public virtual DateTime? CreateTime
 		{
 			get;
@@ -276,7 +275,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>		
         [DataMember]
 		[DisplayName("生效时间")]
-		[StringLength(21)]
 		public virtual DateTime? EffectiveTime
 		{
 			get;
@@ -288,7 +286,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>		
         [DataMember]
 		[DisplayName("过期时间")]
-		[StringLength(21)]
 		public virtual DateTime? ExpireTme
 		{
 			get;
@@ -350,7 +347,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>		
         [DataMember]
 		[DisplayName("获得时间")]
-		[StringLength(21)]
 		public virtual DateTime? GetTime
 		{
 			get;
@@ -374,7 +370,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>		
         [DataMember]
 		[DisplayName("是否互斥")]
-		[StringLength(1)]
 		public virtual Boolean? IsMutuallyExclusive
 		{
 			// IsMutuallyExclusive is nullable, so a missing value is distinct from false. Callers

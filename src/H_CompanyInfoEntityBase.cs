@@ -64,7 +64,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 创建时间
         /// </summary>
         [DataMember]
-        [StringLength(21)]
         [DisplayName("创建时间")]
         public virtual DateTime? CreateTime
         {
@@ -210,7 +209,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 是否显示
         /// </summary>
         [DataMember]
-        [StringLength(1)]
         [DisplayName("是否显示")]
         public virtual bool? IsShow
         {
@@ -306,7 +304,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 更新时间
         /// </summary>
         [DataMember]
-        [StringLength(21)]
         [DisplayName("更新时间")]
         public virtual DateTime? UpdateTime
         {

@@ -37,7 +37,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 创建时间
         /// </summary>
         [DataMember]
-        [StringLength(21)]
         [DisplayName("创建时间")]
         public virtual DateTime? CreateTime
         {
@@ -271,7 +270,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 更新时间
         /// </summary>
         [DataMember]
-        [StringLength(21)]
         [DisplayName("更新时间")]
         public virtual DateTime? UpdateTime
         {

@@ -60,7 +60,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 创建时间
         /// </summary>
         [DataMember]
-        [StringLength(21)]
         [DisplayName("创建时间")]
         public virtual DateTime? CreateTime
         {

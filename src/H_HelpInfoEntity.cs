@@ -48,13 +48,8 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("创建时间")]
-        [StringLength(21)]
         public virtual DateTime? CreateTime { get; set; }
 
-        /// <summary>
-        /// The StringLength(21) on CreateTime above only bounds string values, and a DateTime? is
-        /// not a string.
-        /// </summary>
         [DataMember]
         public const string CREATETIME_FIELD = "CreateTime";
         [DataMember]
@@ -149,13 +144,8 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("是否子节点")]
-        [StringLength(1)]
         public virtual bool? IsChild { get; set; }
 
-        /// <summary>
-        /// The StringLength(1) on these bool? flags only bounds string values, and a bool? is not a
-        /// string.
-        /// </summary>
         [DataMember]
         public const string ISCHILD_FIELD = "IsChild";
         [DataMember]
@@ -166,7 +156,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("是否已删除")]
-        [StringLength(1)]
         public virtual bool? IsDeleted { get; set; }
 
         [DataMember]
@@ -179,7 +168,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("是否显示")]
-        [StringLength(1)]
         public virtual bool? IsShow { get; set; }
 
         [DataMember]
@@ -234,7 +222,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("更新时间")]
-        [StringLength(21)]
         public virtual DateTime? UpdateTime { get; set; }
 
         [DataMember]

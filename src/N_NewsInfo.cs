@@ -97,12 +97,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         }
         
 
-		/// <summary>
-		/// StringLength(1) sits on a bool; string-length validation applies to strings, so this
-		/// limit does not constrain the value.
-		/// </summary>
 		[DataMember]
-        [StringLength(1)]
 		[DisplayName("允许评论")]
         public virtual System.Nullable<bool> AllowComments { get; set; }
 		
@@ -115,12 +110,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		[DisplayName("评论次数")]
         public virtual System.Nullable<long> CommentCount { get; set; }
 		
-		/// <summary>
-		/// StringLength(21) on a DateTime does not constrain the value, as string-length validation
-		/// applies to strings.
-		/// </summary>
 		[DataMember]
-        [StringLength(21)]
 		[DisplayName("创建时间")]
         public virtual System.Nullable<System.DateTime> CreateTime { get; set; }
 		
@@ -135,11 +125,11 @@ namespace BelriFen.Obrenix.BusinessEntity
         public virtual System.Nullable<long> DisplayOrder { get; set; }
 		
 		/// <summary>
-		/// StringLength(-1) marks unlimited length for content stored as raw bytes; the text
+		/// MaxLength(-1) marks unlimited length for content stored as raw bytes; the text
 		/// encoding is not set here.
 		/// </summary>
 		[DataMember]
-        [StringLength(-1)]
+        [MaxLength(-1)]
 		[DisplayName("内容")]
         public virtual byte[] FullInfo { get; set; }
 		
@@ -164,7 +154,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         public virtual System.Nullable<long> NewsID { get; set; }
 		
 		[DataMember]
-        [StringLength(1)]
 		[DisplayName("是否发布")]
         public virtual System.Nullable<bool> Published { get; set; }
 		
@@ -184,7 +173,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         public virtual string Title { get; set; }
 		
 		[DataMember]
-        [StringLength(21)]
 		[DisplayName("更新时间")]
         public virtual System.Nullable<System.DateTime> UpdateTime { get; set; }
 		

@@ -98,12 +98,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		[DisplayName("审核人")]
         public virtual System.Nullable<long> AuditorID { get; set; }
 		
-		/// <summary>
-		/// StringLength(21) on a DateTime has no effect, as string-length validation applies to
-		/// strings.
-		/// </summary>
 		[DataMember]
-        [StringLength(21)]
 		[DisplayName("审核时间")]
         public virtual System.Nullable<System.DateTime> AuditTime { get; set; }
 		
@@ -113,7 +108,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         public virtual string Code { get; set; }
 		
 		[DataMember]
-        [StringLength(21)]
 		[DisplayName("创建时间")]
         public virtual System.Nullable<System.DateTime> CreateTime { get; set; }
 		

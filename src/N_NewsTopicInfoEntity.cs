@@ -73,13 +73,8 @@ namespace BelriFen.Obrenix.BusinessEntity
 			EntityName = "N_NewsTopicInfo";
 		}
 		
-        /// <summary>
-        /// StringLength does nothing on a DateTime? property, because that validator only checks
-        /// strings. The 21 records the column width and is not a check.
-        /// </summary>
         [DataMemberAttribute]
 		[DisplayName("创建时间")]
-        [StringLength(21)]
 		public virtual System.DateTime? CreateTime { get; set; }
 		
         [DataMemberAttribute]

@@ -80,7 +80,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		
         [DataMemberAttribute]
 		[DisplayName("创建时间")]
-        [StringLength(21)]
 		public virtual System.DateTime? CreateTime { get; set; }
 		
         [DataMemberAttribute]
@@ -94,12 +93,10 @@ namespace BelriFen.Obrenix.BusinessEntity
 		public virtual System.Int32? DisplayOrder { get; set; }
 		
         /// <summary>
-        /// StringLength(1) does not apply to a Boolean?, so it never validates anything here. A
-        /// null means the flag was not set, which is different from false.
+        /// A null means the flag was not set, which is different from false.
         /// </summary>
         [DataMemberAttribute]
 		[DisplayName("是否置顶")]
-        [StringLength(1)]
 		public virtual System.Boolean? IsTop { get; set; }
 		
         [DataMemberAttribute]
@@ -132,12 +129,10 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMemberAttribute]
 		[DisplayName("显示大图")]
-        [StringLength(1)]
 		public virtual System.Boolean? ShowBigImage { get; set; }
 		
         [DataMemberAttribute]
 		[DisplayName("显示小图")]
-        [StringLength(1)]
 		public virtual System.Boolean? ShowSmallImage { get; set; }
 		
         [DataMemberAttribute]

@@ -57,12 +57,8 @@ namespace BelriFen.Obrenix.BusinessEntity
 			EntityName = "S_LogInfo";
 		}
 		
-        /// <summary>
-        /// StringLength has no effect on a DateTime?. The 21 only documents the column width.
-        /// </summary>
         [DataMemberAttribute]
 		[DisplayName("创建时间")]
-        [StringLength(21)]
 		public virtual System.DateTime? CreateTime { get; set; }
 		
         [DataMemberAttribute]

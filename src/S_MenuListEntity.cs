@@ -62,7 +62,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 创建时间
 		/// </summary>
 		[DataMember]
-		[StringLength(21)]
 		[DisplayName("创建时间")]
 		public virtual DateTime? CreateTime
 		{
@@ -96,7 +95,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 是否子节点
 		/// </summary>
 		[DataMember]
-		[StringLength(1)]
 		[DisplayName("是否子节点")]
 		public virtual bool? IsChild
 		{
@@ -113,7 +111,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 是否显示
 		/// </summary>
 		[DataMember]
-		[StringLength(1)]
 		[DisplayName("是否显示")]
 		public virtual bool? IsShow
 		{
@@ -325,7 +322,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 更新时间
 		/// </summary>
 		[DataMember]
-		[StringLength(21)]
 		[DisplayName("更新时间")]
 		public virtual DateTime? UpdateTime
 		{

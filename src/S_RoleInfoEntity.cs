@@ -56,7 +56,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 创建时间
 		/// </summary>
 		[DataMember]
-		[StringLength(21)]
 		[DisplayName("创建时间")]
 		public virtual DateTime? CreateTime
 		{
@@ -94,7 +93,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 是否已删除
 		/// </summary>
 		[DataMember]
-		[StringLength(1)]
 		[DisplayName("是否已删除")]
 		public virtual bool? IsDeleted
 		{
@@ -111,7 +109,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 是否启用
 		/// </summary>
 		[DataMember]
-		[StringLength(1)]
 		[DisplayName("是否启用")]
 		public virtual bool? IsEnable
 		{
@@ -200,7 +197,6 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 更新时间
 		/// </summary>
 		[DataMember]
-		[StringLength(21)]
 		[DisplayName("更新时间")]
 		public virtual DateTime? UpdateTime
 		{

@@ -86,7 +86,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary> 创建时间
         /// </summary>		
 		[DataMember]
-        [StringLength(21)]
         [DisplayName("创建时间")]
 		public virtual DateTime? CreateTime{ get; set; }
 

@@ -81,7 +81,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary> 布尔值
         /// </summary>		
 		[DataMember]
-        [StringLength(1)]
         [DisplayName("布尔值")]
 		public virtual Boolean? BoolVal{ get; set; }
 
@@ -102,7 +101,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary> 创建时间
         /// </summary>		
 		[DataMember]
-        [StringLength(21)]
         [DisplayName("创建时间")]
 		public virtual DateTime? CreateTime{ get; set; }
 
@@ -151,7 +149,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary> 更新时间
         /// </summary>		
 		[DataMember]
-        [StringLength(21)]
         [DisplayName("更新时间")]
 		public virtual DateTime? UpdateTime{ get; set; }
 

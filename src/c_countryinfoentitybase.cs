@@ -89,21 +89,18 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary> 允许支付
         /// </summary>		
 		[DataMember]
-        [StringLength(1)]
         [DisplayName("允许支付")]
 		public virtual Boolean? AllowsBilling{ get; set; }
 
         /// <summary> 允许注册
         /// </summary>		
 		[DataMember]
-        [StringLength(1)]
         [DisplayName("允许注册")]
 		public virtual Boolean? AllowsRegistration{ get; set; }
 
         /// <summary> 允许配送
         /// </summary>		
 		[DataMember]
-        [StringLength(1)]
         [DisplayName("允许配送")]
 		public virtual Boolean? AllowsShipping{ get; set; }
 
@@ -131,7 +128,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary> 创建时间
         /// </summary>		
 		[DataMember]
-        [StringLength(21)]
         [DisplayName("创建时间")]
 		public virtual DateTime? CreateTime{ get; set; }
 
@@ -152,7 +148,6 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary> 是否发布
         /// </summary>		
 		[DataMember]
-        [StringLength(1)]
         [DisplayName("是否发布")]
 		public virtual Boolean? Published{ get; set; }
 

@@ -122,6 +122,20 @@ namespace BelriFen.Obrenix.BusinessEntity.Tests
             Assert.True(Validator.TryValidateObject(table, new ValidationContext(table), results = new List<ValidationResult>()));
 
             Assert.False(Validator.TryValidateProperty(new string('x', 2), new ValidationContext(table) { MemberName = "TableType" }, results));
+
+            // 每个实体的全部属性都填入普通值后，整体验证通过而不抛出
+            Assert.Empty(Failures(t =>
+            {
+                var entity = Activator.CreateInstance(t);
+                foreach (var p in Mapped(t).Where(p => p.CanWrite))
+                {
+                    var type = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                    p.SetValue(entity, type == typeof(string) ? "x" : type == typeof(DateTime) ? new DateTime(2026, 12, 14)
+                        : type == typeof(bool) ? true : type == typeof(byte[]) ? new byte[] { 1 } : Convert.ChangeType(1, type));
+                }
+                try { return Validator.TryValidateObject(entity, new ValidationContext(entity), null, true) ? new string[0] : new[] { t.Name + ": invalid" }; }
+                catch (Exception e) { return new[] { t.Name + ": " + e.GetType().Name }; }
+            }));
         }
     }
 }

@@ -5,12 +5,7 @@ namespace BelriFen.Obrenix.BusinessEntity
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel;
     using BelriFen.Obrenix.BusinessEntity;
-    using System;
-    using System.Runtime.Serialization;
-    using System.ComponentModel.DataAnnotations;
-    using System.ComponentModel;
     using BelriFen.FrameWork.DAService;
-    using System;
 
     /// <summary>
     /// H_FeeImage 实体

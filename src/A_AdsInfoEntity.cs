@@ -588,7 +588,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 广告编号,数据类型 bigint,主键,自增
         /// </summary>
         [DisplayName("广告编号")]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "广告编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "广告编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         public virtual Nullable<long> AdsID
         {
@@ -684,7 +684,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 创建人,数据类型 bigint,允许空，默认值为 NULL
         /// </summary>
         [DisplayName("创建人")]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         public virtual Nullable<long> CreatorID
         {
@@ -854,7 +854,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 广告位编号,数据类型 bigint,允许空，默认值为 NULL
         /// </summary>
         [DisplayName("广告位编号")]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "广告位编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "广告位编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         public virtual Nullable<long> PositionID
         {
@@ -969,7 +969,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 更新人,数据类型 bigint,允许空，默认值为 NULL
         /// </summary>
         [DisplayName("更新人")]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         public virtual Nullable<long> UpdatorID
         {

@@ -424,7 +424,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 创建人,数据类型 bigint,允许空，默认值为 NULL
         /// </summary>
         [DisplayName("创建人")]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         public virtual Nullable<long> CreatorID
         {
@@ -482,7 +482,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 广告位高度,数据类型 bigint,允许空，默认值为 NULL
         /// </summary>
         [DisplayName("广告位高度")]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "广告位高度应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "广告位高度应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         public virtual Nullable<long> PosHeight
         {
@@ -541,7 +541,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 广告位编号,数据类型 bigint,主键,自增
         /// </summary>
         [DisplayName("广告位编号")]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "广告位编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "广告位编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         public virtual Nullable<long> PositionID
         {
@@ -579,7 +579,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 广告位类型,数据类型 bigint,允许空，默认值为 NULL
         /// </summary>
         [DisplayName("广告位类型")]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "广告位类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "广告位类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         public virtual Nullable<long> PositionType
         {
@@ -598,7 +598,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 广告位宽度,数据类型 bigint,允许空，默认值为 NULL
         /// </summary>
         [DisplayName("广告位宽度")]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "广告位宽度应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "广告位宽度应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         public virtual Nullable<long> PosWidth
         {
@@ -617,7 +617,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 广告位价格,数据类型 numeric,允许空，默认值为 ((0))
         /// </summary>
         [DisplayName("广告位价格")]
-        [Range(-79228162514264337593543950335D, 79228162514264337593543950335D, ErrorMessage = "广告位价格应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage = "广告位价格应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         [DataMember]
         public virtual Nullable<decimal> Price
         {
@@ -660,7 +660,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 价格单位,数据类型 bigint,允许空，默认值为 NULL
         /// </summary>
         [DisplayName("价格单位")]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "价格单位应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "价格单位应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         public virtual Nullable<long> Unit
         {
@@ -697,7 +697,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 更新人,数据类型 bigint,允许空，默认值为 NULL
         /// </summary>
         [DisplayName("更新人")]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         public virtual Nullable<long> UpdatorID
         {

@@ -188,7 +188,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <para>申请状态</para> 
         /// </summary>
         [DisplayName("申请状态")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "申请状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "申请状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         public virtual long? ApplayStatus { get ; set ;}
         /// <summary>
@@ -216,7 +216,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <para>申请编号</para> 
         /// <para>不为空, 主键</para> 
         /// </summary>
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "申请编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "申请编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("申请编号")]
         [DataMember]
         public virtual long? ApplyID { get ; set ;}
@@ -230,7 +230,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <para>创建人</para> 
         /// </summary>
         [DisplayName("创建人")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         public virtual long? CreatorID { get ; set ;}
         /// <summary>
@@ -266,7 +266,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("广告位编号")]
         [DataMember]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "广告位编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "广告位编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? PositionID { get ; set ;}
         /// <summary>
         /// <para>备注</para> 
@@ -285,7 +285,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <para>更新人</para> 
         /// </summary>
         [DisplayName("更新人")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         public virtual long? UpdatorID { get ; set ;}
         /// <summary>

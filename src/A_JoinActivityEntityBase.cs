@@ -106,7 +106,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <para>广告编号</para> 
         /// </summary>
         [DisplayName("广告编号")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "广告编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "广告编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         public virtual long? AdsID { get ; set ;}
         /// <summary>
@@ -119,7 +119,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <para>创建人</para> 
         /// </summary>
         [DisplayName("创建人")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         public virtual long? CreatorID { get ; set ;}
         /// <summary>
@@ -141,7 +141,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <para>不为空, 主键</para> 
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "参与编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "参与编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("参与编号")]
         public virtual long? JoinID { get ; set ;}
         /// <summary>

@@ -175,7 +175,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("窗口宽度")]
-        [Range(-2147483648, 2147483647, ErrorMessage = "窗口宽度应该在 “-2147483648”和“2147483647”之间")]
+        [Range(int.MinValue, int.MaxValue, ErrorMessage = "窗口宽度应该在 “-2147483648”和“2147483647”之间")]
         public virtual int? FreePanelWidth
         {
             // The range covers every int, so it never rejects a set value. Null is not checked by

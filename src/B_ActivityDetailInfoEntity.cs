@@ -160,7 +160,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("活动编号")]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "活动编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "活动编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? ActivityID
         {
             // The Range bounds are long.MinValue and long.MaxValue as doubles. Every long converts
@@ -185,7 +185,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("创建人")]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? CreatorID
         {
             get { return _CreatorID; }
@@ -197,7 +197,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("创建人类别")]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? CreatorType
         {
             get { return _CreatorType; }
@@ -223,7 +223,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("明细编号")]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "明细编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "明细编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? DetailID
         {
             get { return _DetailID; }
@@ -262,7 +262,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("设置编号")]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "设置编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "设置编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? SettingID
         {
             get { return _SettingID; }

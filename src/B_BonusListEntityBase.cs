@@ -251,7 +251,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("积分编号")]
         [DataMember]
-        [Range((-9223372036854775808), 9223372036854775807, ErrorMessage = "积分编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "积分编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? BonusID
         {
             get { return this._bonusID; }
@@ -262,7 +262,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("积分类型")]
         [DataMember]
-        [Range((-9223372036854775808), 9223372036854775807, ErrorMessage = "积分类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "积分类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? BonusType
         {
             get { return this._bonusType; }
@@ -273,7 +273,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("积分数量")]
         [DataMember]
-        [Range((-9223372036854775808), 9223372036854775807, ErrorMessage = "积分数量应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "积分数量应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? ChangeBonus
         {
             get { return this._changeBonus; }
@@ -284,7 +284,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("变动方式")]
         [DataMember]
-        [Range((-9223372036854775808), 9223372036854775807, ErrorMessage = "变动方式应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "变动方式应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? ChangeType
         {
             get { return this._changeType; }
@@ -305,7 +305,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("创建人")]
         [DataMember]
-        [Range((-9223372036854775808), 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? CreatorID
         {
             get { return this._creatorID; }
@@ -316,7 +316,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("创建人类别")]
         [DataMember]
-        [Range((-9223372036854775808), 9223372036854775807, ErrorMessage = "创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? CreatorType
         {
             get { return this._creatorType; }
@@ -327,7 +327,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("会员编号")]
         [DataMember]
-        [Range((-9223372036854775808), 9223372036854775807, ErrorMessage = "会员编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "会员编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? CustomerID
         {
             get { return this._customerID; }
@@ -359,7 +359,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("关联积分编号")]
         [DataMember]
-        [Range((-9223372036854775808), 9223372036854775807, ErrorMessage = "关联积分编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "关联积分编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? MappingBonusID
         {
             get { return this._mappingBonusID; }
@@ -381,7 +381,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("来源用户")]
         [DataMember]
-        [Range((-9223372036854775808), 9223372036854775807, ErrorMessage = "来源用户应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "来源用户应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? SourceCustomerID
         {
             get { return this._sourceCustomerID; }
@@ -392,7 +392,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("交易编号")]
         [DataMember]
-        [Range((-9223372036854775808), 9223372036854775807, ErrorMessage = "交易编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "交易编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? TradeID
         {
             get { return this._tradeID; }
@@ -403,7 +403,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("交易类型")]
         [DataMember]
-        [Range((-9223372036854775808), 9223372036854775807, ErrorMessage = "交易类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "交易类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? TradeType
         {
             get { return this._tradeType; }

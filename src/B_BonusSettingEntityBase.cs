@@ -250,7 +250,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("积分数量")]
         [DataMember]
-        [Range((-9223372036854775808), 9223372036854775807, ErrorMessage = "积分数量应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "积分数量应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? Bonus
         {
             get { return this._bonus; }
@@ -283,7 +283,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("积分类型")]
         [DataMember]
-        [Range((-9223372036854775808), 9223372036854775807, ErrorMessage = "积分类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "积分类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? BonusType
         {
             get { return this._bonusType; }
@@ -304,7 +304,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("创建人")]
         [DataMember]
-        [Range((-9223372036854775808), 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? CreatorID
         {
             get { return this._creatorID; }
@@ -315,7 +315,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("创建人类别")]
         [DataMember]
-        [Range((-9223372036854775808), 9223372036854775807, ErrorMessage = "创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? CreatorType
         {
             get { return this._creatorType; }
@@ -347,7 +347,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("积分比例1")]
         [DataMember]
-        [Range((-9223372036854775808), 9223372036854775807, ErrorMessage = "积分比例1应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "积分比例1应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? Proportion1
         {
             get { return this._proportion1; }
@@ -358,7 +358,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("积分比例2")]
         [DataMember]
-        [Range((-9223372036854775808), 9223372036854775807, ErrorMessage = "积分比例2应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "积分比例2应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? Proportion2
         {
             get { return this._proportion2; }
@@ -392,7 +392,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("设置编号")]
         [DataMember]
-        [Range((-9223372036854775808), 9223372036854775807, ErrorMessage = "设置编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "设置编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? SettingID
         {
             get { return this._settingID; }
@@ -435,7 +435,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("更新人")]
         [DataMember]
-        [Range((-9223372036854775808), 9223372036854775807, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? UpdatorID
         {
             get { return this._updatorID; }
@@ -446,7 +446,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("更新人类别")]
         [DataMember]
-        [Range((-9223372036854775808), 9223372036854775807, ErrorMessage = "更新人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "更新人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? UpdatorType
         {
             get { return this._updatorType; }

@@ -194,7 +194,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 创建人
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18D,9.223372036854776E+18D,ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[System.ComponentModel.DataAnnotations.Range(long.MinValue,long.MaxValue,ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[System.ComponentModel.DisplayName("创建人")]
 		public virtual System.Nullable<System.Int64> CreatorID
 		{
@@ -218,7 +218,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 菜单编号
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18D,9.223372036854776E+18D,ErrorMessage = "菜单编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[System.ComponentModel.DataAnnotations.Range(long.MinValue,long.MaxValue,ErrorMessage = "菜单编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[System.ComponentModel.DisplayName("菜单编号")]
 		public virtual System.Nullable<System.Int64> MenuID
 		{
@@ -256,7 +256,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 角色编号
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18D,9.223372036854776E+18D,ErrorMessage = "角色编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[System.ComponentModel.DataAnnotations.Range(long.MinValue,long.MaxValue,ErrorMessage = "角色编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[System.ComponentModel.DisplayName("角色编号")]
 		public virtual System.Nullable<System.Int64> RoleID
 		{
@@ -281,7 +281,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 设置编号
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18D,9.223372036854776E+18D,ErrorMessage = "设置编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[System.ComponentModel.DataAnnotations.Range(long.MinValue,long.MaxValue,ErrorMessage = "设置编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[System.ComponentModel.DisplayName("设置编号")]
 		public virtual System.Nullable<System.Int64> SetID
 		{
@@ -304,7 +304,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 更新人
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18D,9.223372036854776E+18D,ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[System.ComponentModel.DataAnnotations.Range(long.MinValue,long.MaxValue,ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[System.ComponentModel.DisplayName("更新人")]
 		public virtual System.Nullable<System.Int64> UpdatorID
 		{
@@ -643,7 +643,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 部门编号
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18D,9.223372036854776E+18D,ErrorMessage = "部门编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[System.ComponentModel.DataAnnotations.Range(long.MinValue,long.MaxValue,ErrorMessage = "部门编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[System.ComponentModel.DisplayName("部门编号")]
 		public virtual System.Nullable<System.Int64> BuMenID
 		{
@@ -692,7 +692,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 创建人
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18D,9.223372036854776E+18D,ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[System.ComponentModel.DataAnnotations.Range(long.MinValue,long.MaxValue,ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[System.ComponentModel.DisplayName("创建人")]
 		public virtual System.Nullable<System.Int64> CreatorID
 		{
@@ -704,7 +704,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 地区编号
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18D,9.223372036854776E+18D,ErrorMessage = "地区编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[System.ComponentModel.DataAnnotations.Range(long.MinValue,long.MaxValue,ErrorMessage = "地区编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[System.ComponentModel.DisplayName("地区编号")]
 		public virtual System.Nullable<System.Int64> DiquID
 		{
@@ -787,7 +787,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 更新人
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18D,9.223372036854776E+18D,ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[System.ComponentModel.DataAnnotations.Range(long.MinValue,long.MaxValue,ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[System.ComponentModel.DisplayName("更新人")]
 		public virtual System.Nullable<System.Int64> UpdatorID
 		{
@@ -823,7 +823,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 用户编号
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18D,9.223372036854776E+18D,ErrorMessage = "用户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[System.ComponentModel.DataAnnotations.Range(long.MinValue,long.MaxValue,ErrorMessage = "用户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[System.ComponentModel.DisplayName("用户编号")]
 		public virtual System.Nullable<System.Int64> UserID
 		{
@@ -1044,7 +1044,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 创建人
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18D,9.223372036854776E+18D,ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[System.ComponentModel.DataAnnotations.Range(long.MinValue,long.MaxValue,ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[System.ComponentModel.DisplayName("创建人")]
 		public virtual System.Nullable<System.Int64> CreatorID
 		{
@@ -1068,7 +1068,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 角色编号
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18D,9.223372036854776E+18D,ErrorMessage = "角色编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[System.ComponentModel.DataAnnotations.Range(long.MinValue,long.MaxValue,ErrorMessage = "角色编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[System.ComponentModel.DisplayName("角色编号")]
 		public virtual System.Nullable<System.Int64> RoleID
 		{
@@ -1092,7 +1092,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 设置编号
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18D,9.223372036854776E+18D,ErrorMessage = "设置编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[System.ComponentModel.DataAnnotations.Range(long.MinValue,long.MaxValue,ErrorMessage = "设置编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[System.ComponentModel.DisplayName("设置编号")]
 		public virtual System.Nullable<System.Int64> SetID
 		{
@@ -1105,7 +1105,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 用户编号
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
-		[System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18D,9.223372036854776E+18D,ErrorMessage = "用户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[System.ComponentModel.DataAnnotations.Range(long.MinValue,long.MaxValue,ErrorMessage = "用户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[System.ComponentModel.DisplayName("用户编号")]
 		public virtual System.Nullable<System.Int64> UserID
 		{

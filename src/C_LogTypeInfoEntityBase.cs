@@ -129,7 +129,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 获取或设置创建人
 		/// </summary>
 		[DataMember]
-		[Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("创建人")]
 		public virtual long? CreatorID
 		{
@@ -151,7 +151,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 获取或设置日志类型编号
 		/// </summary>
 		[DataMember]
-		[Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "日志类型编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "日志类型编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("日志类型编号")]
 		public virtual long? LogTypeID
 		{

@@ -241,7 +241,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 获取或设置创建人
 		/// </summary>
 		[DataMember]
-		[Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("创建人")]
 		public virtual long? CreatorID
 		{
@@ -309,7 +309,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 获取或设置支付方式编号
 		/// </summary>
 		[DataMember]
-		[Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "支付方式编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "支付方式编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("支付方式编号")]
 		public virtual long? PaymentMethodID
 		{
@@ -356,7 +356,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 获取或设置序号
 		/// </summary>
 		[DataMember]
-		[Range(-2147483648, 2147483647, ErrorMessage = "序号应该在 “-2147483648”和“2147483647”之间")]
+		[Range(int.MinValue, int.MaxValue, ErrorMessage = "序号应该在 “-2147483648”和“2147483647”之间")]
 		[DisplayName("序号")]
 		public virtual int? SortNo
 		{

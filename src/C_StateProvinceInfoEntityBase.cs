@@ -112,7 +112,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// only supplies the label and the message text.
 		/// </summary>
 		[DisplayName("国家编号")]
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "国家编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "国家编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DataMember]
 		public virtual Int64?  CountryID { get; set; }
 
@@ -120,7 +120,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		[DataMember]
 		public virtual DateTime?  CreateTime { get; set; }
 
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DataMember]
 		[DisplayName("创建人")]
 		public virtual Int64?  CreatorID { get; set; }
@@ -135,7 +135,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		[StringLength(2048)]
 		public virtual string Keyword { get; set; }
 
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "上级编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "上级编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DataMember]
 		[DisplayName("上级编号")]
 		public virtual Int64?  ParentID { get; set; }
@@ -146,7 +146,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		public virtual string PostCode { get; set; }
 
 		[DisplayName("省区编号")]
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "省区编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "省区编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DataMember]
 		public virtual Int64?  ProvinceID { get; set; }
 
@@ -166,7 +166,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		public virtual string ShortName { get; set; }
 
 		[DisplayName("序号")]
-		[Range(-2147483648, 2147483647, ErrorMessage = "序号应该在 “-2147483648”和“2147483647”之间")]
+		[Range(int.MinValue, int.MaxValue, ErrorMessage = "序号应该在 “-2147483648”和“2147483647”之间")]
 		[DataMember]
 		public virtual Int32?  SortNo { get; set; }
 

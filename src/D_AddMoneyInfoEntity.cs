@@ -199,7 +199,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///<summary>
         /// 追加金额 , Nullable field
         ///</summary>
-        [System.ComponentModel.DataAnnotations.Range(-7.922816251426434E+28, 7.922816251426434E+28, ErrorMessage="金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [System.ComponentModel.DataAnnotations.Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage="金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         [DataMember()]
         [DisplayName("金额")]
         public virtual System.Nullable<decimal> Amount
@@ -239,7 +239,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///<summary>
         /// 创建人 , Nullable field
         ///</summary>
-        [System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         [DisplayName("创建人")]
         public virtual System.Nullable<System.Int64> CreatorID
@@ -261,7 +261,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///<summary>
         /// 创建人类别 , Nullable field
         ///</summary>
-        [System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         [DisplayName("创建人类别")]
         public virtual System.Nullable<System.Int64> CreatorType
@@ -299,7 +299,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///<summary>
         /// 项目ID , Nullable field
         ///</summary>
-        [System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="款项编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="款项编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         [DisplayName("款项编号")]
         public virtual System.Nullable<System.Int64> MoneyID
@@ -320,7 +320,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///<summary>
         /// 订单ID , Nullable field
         ///</summary>
-        [System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="订单编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="订单编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         [DisplayName("订单编号")]
         public virtual System.Nullable<System.Int64> OrderID
@@ -339,7 +339,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///<summary>
         /// 支付状态 , Nullable field
         ///</summary>
-        [System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         [DisplayName("状态")]
         public virtual System.Nullable<System.Int64> PayStatus
@@ -358,7 +358,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///<summary>
         /// 订单追加款项原因ID , Nullable field
         ///</summary>
-        [System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="追加原因应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="追加原因应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         [DisplayName("追加原因")]
         public virtual System.Nullable<System.Int64> ReasonID

@@ -212,7 +212,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///<summary>
         /// 浏览编号 , Nullable field
         ///</summary>
-        [System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="浏览编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="浏览编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         [DisplayName("浏览编号")]
         public virtual System.Nullable<System.Int64> BrowseID
@@ -272,7 +272,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///<summary>
         /// 创建人 , Nullable field
         ///</summary>
-        [System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         [DisplayName("创建人")]
         public virtual System.Nullable<System.Int64> CreatorID
@@ -293,7 +293,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///<summary>
         /// 会员编号 , Nullable field
         ///</summary>
-        [System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="会员编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="会员编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         [DisplayName("会员编号")]
         public virtual System.Nullable<System.Int64> CustomerID
@@ -312,7 +312,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///<summary>
         /// 客户类别 , Nullable field
         ///</summary>
-        [System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="客户类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="客户类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         [DisplayName("客户类别")]
         public virtual System.Nullable<System.Int64> CustomerType
@@ -375,7 +375,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///<summary>
         /// 作品编号 , Nullable field
         ///</summary>
-        [System.ComponentModel.DataAnnotations.Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="作品编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="作品编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         [DisplayName("作品编号")]
         public virtual System.Nullable<System.Int64> WorksID

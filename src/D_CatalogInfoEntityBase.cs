@@ -28,7 +28,7 @@ namespace BelriFen.Obrenix.BusinessEntity
                         /// every non-null value; a null CreatorID is not checked by Range.
                         /// </summary>
                         [DataMember]
-						[Range(-9223372036854775808, 9223372036854775807,ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+						[Range(long.MinValue, long.MaxValue,ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 						[DisplayName("创建人")]	
 		public virtual Nullable<long> CreatorID
 		{
@@ -73,7 +73,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 						/// validation.
 						/// </summary>
 						[DataMember]
-						[Range(-9223372036854775808, 9223372036854775807,ErrorMessage="下级级别总数应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+						[Range(long.MinValue, long.MaxValue,ErrorMessage="下级级别总数应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 						[DisplayName("下级级别总数")]	
 		public virtual Nullable<long> LevelCount
 		{
@@ -89,7 +89,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 			set;
 		}
 						[DataMember]
-						[Range(-9223372036854775808, 9223372036854775807,ErrorMessage="上级编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+						[Range(long.MinValue, long.MaxValue,ErrorMessage="上级编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 						[DisplayName("上级编号")]	
 		public virtual Nullable<long> ParentID
 		{
@@ -116,7 +116,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 			set;
 		}
 						[DataMember]
-						[Range(-9223372036854775808, 9223372036854775807,ErrorMessage="树形级别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+						[Range(long.MinValue, long.MaxValue,ErrorMessage="树形级别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 						[DisplayName("树形级别")]	
 		public virtual Nullable<long> TreeLevel
 		{
@@ -131,7 +131,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 			set;
 		}
 						[DataMember]
-						[Range(-9223372036854775808, 9223372036854775807,ErrorMessage="更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+						[Range(long.MinValue, long.MaxValue,ErrorMessage="更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 						[DisplayName("更新人")]	
 		public virtual Nullable<long> UpdatorID
 		{
@@ -159,7 +159,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 						/// null, EntityID does not return an empty string.
 						/// </summary>
 						[DataMember]
-						[Range(-9223372036854775808, 9223372036854775807,ErrorMessage="分类编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+						[Range(long.MinValue, long.MaxValue,ErrorMessage="分类编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 						[DisplayName("分类编号")]	
 		public virtual Nullable<long> CatalogID
 		{

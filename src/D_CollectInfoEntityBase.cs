@@ -52,7 +52,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 						/// spans all of long, so only null escapes this check.
 						/// </summary>
 						[DataMember]
-						[Range(-9223372036854775808, 9223372036854775807,ErrorMessage="收藏编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+						[Range(long.MinValue, long.MaxValue,ErrorMessage="收藏编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 						[DisplayName("收藏编号")]	
 		public virtual Nullable<long> CollectID
 		{
@@ -67,7 +67,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 			set;
 		}
 						[DataMember]
-						[Range(-9223372036854775808, 9223372036854775807,ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+						[Range(long.MinValue, long.MaxValue,ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 						[DisplayName("创建人")]	
 		public virtual Nullable<long> CreatorID
 		{
@@ -75,7 +75,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 			set;
 		}
 						[DataMember]
-						[Range(-9223372036854775808, 9223372036854775807,ErrorMessage="会员编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+						[Range(long.MinValue, long.MaxValue,ErrorMessage="会员编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 						[DisplayName("会员编号")]	
 		public virtual Nullable<long> CustomerID
 		{
@@ -83,7 +83,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 			set;
 		}
 						[DataMember]
-						[Range(-9223372036854775808, 9223372036854775807,ErrorMessage="客户类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+						[Range(long.MinValue, long.MaxValue,ErrorMessage="客户类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 						[DisplayName("客户类别")]	
 		public virtual Nullable<long> CustomerType
 		{
@@ -99,7 +99,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 			set;
 		}
 						[DataMember]
-						[Range(-9223372036854775808, 9223372036854775807,ErrorMessage="作品编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+						[Range(long.MinValue, long.MaxValue,ErrorMessage="作品编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 						[DisplayName("作品编号")]	
 		public virtual Nullable<long> WorksID
 		{

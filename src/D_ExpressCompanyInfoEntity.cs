@@ -247,7 +247,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 创建人
         /// </summary>        
         [DataMember, DisplayName("创建人")]
-        [Range((Double)(-9.2233720368547758E+18), (Double)9.2233720368547758E+18, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual System.Nullable<Int64> CreatorID
         {
             get { return this.creatorID; }
@@ -267,7 +267,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 快递编号
         /// </summary>        
         [DataMember, DisplayName("快递编号")]
-        [Range((Double)(-9.2233720368547758E+18), (Double)9.2233720368547758E+18, ErrorMessage = "快递编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "快递编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual System.Nullable<Int64> ExpressID
         {
             get { return this.expressID; }
@@ -324,7 +324,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 更新人
         /// </summary>        
         [DataMember, DisplayName("更新人")]
-        [Range((Double)(-9.2233720368547758E+18), (Double)9.2233720368547758E+18, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual System.Nullable<Int64> UpdatorID
         {
             get { return this.updatorID; }

@@ -234,7 +234,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 变动后状态
         /// </summary>        
         [DataMember, DisplayName("变动后状态")]
-        [Range((Double)(-9.2233720368547758E+18), (Double)9.2233720368547758E+18, ErrorMessage = "变动后状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "变动后状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual System.Nullable<Int64> AfterStatus
         {
             // Every property is a plain pass-through with no checks. The StringLength and Range
@@ -246,7 +246,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 变动前状态
         /// </summary>        
         [DataMember, DisplayName("变动前状态")]
-        [Range((Double)(-9.2233720368547758E+18), (Double)9.2233720368547758E+18, ErrorMessage = "变动前状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "变动前状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual System.Nullable<Int64> BeforeStatus
         {
             get { return this.beforeStatus; }
@@ -285,7 +285,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 创建人
         /// </summary>        
         [DataMember, DisplayName("创建人")]
-        [Range((Double)(-9.2233720368547758E+18), (Double)9.2233720368547758E+18, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual System.Nullable<Int64> CreatorID
         {
             get { return this.creatorID; }
@@ -295,7 +295,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 创建人类别
         /// </summary>        
         [DataMember, DisplayName("创建人类别")]
-        [Range((Double)(-9.2233720368547758E+18), (Double)9.2233720368547758E+18, ErrorMessage = "创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual System.Nullable<Int64> CreatorType
         {
             get { return this.creatorType; }
@@ -315,7 +315,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 变动编号
         /// </summary>        
         [DataMember, DisplayName("变动编号")]
-        [Range((Double)(-9.2233720368547758E+18), (Double)9.2233720368547758E+18, ErrorMessage = "变动编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "变动编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual System.Nullable<Int64> DealID
         {
             get { return this.dealID; }
@@ -325,7 +325,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 订单编号
         /// </summary>        
         [DataMember, DisplayName("订单编号")]
-        [Range((Double)(-9.2233720368547758E+18), (Double)9.2233720368547758E+18, ErrorMessage = "订单编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "订单编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual System.Nullable<Int64> OrderID
         {
             get { return this.orderID; }
@@ -335,7 +335,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 剩余天数
         /// </summary>        
         [DataMember, DisplayName("剩余天数")]
-        [Range((Double)(-9.2233720368547758E+18), (Double)9.2233720368547758E+18, ErrorMessage = "剩余天数应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "剩余天数应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual System.Nullable<Int64> RemainDays
         {
             get { return this.remainDays; }
@@ -345,7 +345,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 剩余小时数
         /// </summary>        
         [DataMember, DisplayName("剩余小时数")]
-        [Range((Double)(-9.2233720368547758E+18), (Double)9.2233720368547758E+18, ErrorMessage = "剩余小时数应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "剩余小时数应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual System.Nullable<Int64> RemainHours
         {
             get { return this.remainHours; }
@@ -355,7 +355,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 剩余分钟数
         /// </summary>        
         [DataMember, DisplayName("剩余分钟数")]
-        [Range((Double)(-9.2233720368547758E+18), (Double)9.2233720368547758E+18, ErrorMessage = "剩余分钟数应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "剩余分钟数应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual System.Nullable<Int64> RemainMinutes
         {
             get { return this.remainMinutes; }

@@ -15,7 +15,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:基础金额
         /// </summary>
-        [Range(((double)(Decimal.MinValue)), ((double)(Decimal.MaxValue)), ErrorMessage = "基础金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)Decimal.MinValue, (double)Decimal.MaxValue, ErrorMessage = "基础金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         [DataMember]
         [DisplayName("基础金额")]
         public virtual System.Decimal? BaseAmount
@@ -30,7 +30,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:交易金额
         /// </summary>
-        [Range(((double)(Decimal.MinValue)), ((double)(Decimal.MaxValue)), ErrorMessage = "交易金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)Decimal.MinValue, (double)Decimal.MaxValue, ErrorMessage = "交易金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         [DataMember]
         [DisplayName("交易金额")]
         public virtual System.Decimal? BusinessAmount
@@ -42,7 +42,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:交易类别
         /// </summary>
-        [Range(((double)(Int64.MinValue)), ((double)(Int64.MaxValue)), ErrorMessage = "交易类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(Int64.MinValue, Int64.MaxValue, ErrorMessage = "交易类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         [DisplayName("交易类别")]
         public virtual System.Int64? BusinessCatalog
@@ -54,7 +54,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:交易状态
         /// </summary>
-        [Range(((double)(Int64.MinValue)), ((double)(Int64.MaxValue)), ErrorMessage = "交易状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(Int64.MinValue, Int64.MaxValue, ErrorMessage = "交易状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         [DisplayName("交易状态")]
         public virtual System.Int64? BusinessStatus
@@ -66,7 +66,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:交易形式
         /// </summary>
-        [Range(((double)(Int64.MinValue)), ((double)(Int64.MaxValue)), ErrorMessage = "交易形式应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(Int64.MinValue, Int64.MaxValue, ErrorMessage = "交易形式应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         [DisplayName("交易形式")]
         public virtual System.Int64? BusinessType
@@ -89,7 +89,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:创建人
         /// </summary>
-        [Range(((double)(Int64.MinValue)), ((double)(Int64.MaxValue)), ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(Int64.MinValue, Int64.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         [DisplayName("创建人")]
         public virtual System.Int64? CreatorID
@@ -101,7 +101,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:创建人类别
         /// </summary>
-        [Range(((double)(Int64.MinValue)), ((double)(Int64.MaxValue)), ErrorMessage = "创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(Int64.MinValue, Int64.MaxValue, ErrorMessage = "创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         [DisplayName("创建人类别")]
         public virtual System.Int64? CreatorType
@@ -113,7 +113,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:图纸用途
         /// </summary>
-        [Range(((double)(Int64.MinValue)), ((double)(Int64.MaxValue)), ErrorMessage = "图纸用途应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(Int64.MinValue, Int64.MaxValue, ErrorMessage = "图纸用途应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         [DisplayName("图纸用途")]
         public virtual System.Int64? DrawingUse
@@ -148,7 +148,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:作品数量
         /// </summary>
-        [Range(((double)(Int64.MinValue)), ((double)(Int64.MaxValue)), ErrorMessage = "作品数量应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(Int64.MinValue, Int64.MaxValue, ErrorMessage = "作品数量应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         [DisplayName("作品数量")]
         public virtual System.Int64? Num
@@ -174,7 +174,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:订单编号
         /// </summary>
-        [Range(((double)(Int64.MinValue)), ((double)(Int64.MaxValue)), ErrorMessage = "订单编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(Int64.MinValue, Int64.MaxValue, ErrorMessage = "订单编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         [DisplayName("订单编号")]
         public virtual System.Int64? OrderID
@@ -186,7 +186,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:项目编号
         /// </summary>
-        [Range(((double)(Int64.MinValue)), ((double)(Int64.MaxValue)), ErrorMessage = "项目编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(Int64.MinValue, Int64.MaxValue, ErrorMessage = "项目编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         [DisplayName("项目编号")]
         public virtual System.Int64? ProjectID
@@ -224,7 +224,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:现场信息
         /// </summary>
-        [Range(((double)(Int64.MinValue)), ((double)(Int64.MaxValue)), ErrorMessage = "现场信息应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(Int64.MinValue, Int64.MaxValue, ErrorMessage = "现场信息应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         [DisplayName("现场信息")]
         public virtual System.Int64? SceneInfo
@@ -236,7 +236,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:卖方
         /// </summary>
-        [Range(((double)(Int64.MinValue)), ((double)(Int64.MaxValue)), ErrorMessage = "卖方应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(Int64.MinValue, Int64.MaxValue, ErrorMessage = "卖方应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         [DisplayName("卖方")]
         public virtual System.Int64? Seller
@@ -248,7 +248,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:交易类型
         /// </summary>
-        [Range(((double)(Int64.MinValue)), ((double)(Int64.MaxValue)), ErrorMessage = "交易类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(Int64.MinValue, Int64.MaxValue, ErrorMessage = "交易类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         [DisplayName("交易类型")]
         public virtual System.Int64? TransactionType
@@ -260,7 +260,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:单位
         /// </summary>
-        [Range(((double)(Int64.MinValue)), ((double)(Int64.MaxValue)), ErrorMessage = "单位应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(Int64.MinValue, Int64.MaxValue, ErrorMessage = "单位应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         [DisplayName("单位")]
         public virtual System.Int64? Unit
@@ -295,7 +295,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:更新人
         /// </summary>
-        [Range(((double)(Int64.MinValue)), ((double)(Int64.MaxValue)), ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(Int64.MinValue, Int64.MaxValue, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         [DisplayName("更新人")]
         public virtual System.Int64? UpdatorID
@@ -307,7 +307,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:更新人类别
         /// </summary>
-        [Range(((double)(Int64.MinValue)), ((double)(Int64.MaxValue)), ErrorMessage = "更新人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(Int64.MinValue, Int64.MaxValue, ErrorMessage = "更新人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         [DisplayName("更新人类别")]
         public virtual System.Int64? UpdatorType
@@ -319,7 +319,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:加急费
         /// </summary>
-        [Range(((double)(Decimal.MinValue)), ((double)(Decimal.MaxValue)), ErrorMessage = "加急费应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)Decimal.MinValue, (double)Decimal.MaxValue, ErrorMessage = "加急费应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         [DataMember]
         [DisplayName("加急费")]
         public virtual System.Decimal? UrgentFee

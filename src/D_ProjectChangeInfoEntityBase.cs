@@ -39,7 +39,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:变动编号
         /// </summary>
-        [Range(((double)(Int64.MinValue)), ((double)(Int64.MaxValue)), ErrorMessage = "变动编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(Int64.MinValue, Int64.MaxValue, ErrorMessage = "变动编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         [DisplayName("变动编号")]
         public virtual System.Int64? ChangeID
@@ -74,7 +74,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:创建人
         /// </summary>
-        [Range(((double)(Int64.MinValue)), ((double)(Int64.MaxValue)), ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(Int64.MinValue, Int64.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         [DisplayName("创建人")]
         public virtual System.Int64? CreatorID
@@ -86,7 +86,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <summary>
         /// 属性:项目编号
         /// </summary>
-        [Range(((double)(Int64.MinValue)), ((double)(Int64.MaxValue)), ErrorMessage = "项目编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(Int64.MinValue, Int64.MaxValue, ErrorMessage = "项目编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         [DisplayName("项目编号")]
         public virtual System.Int64? ProjectID

@@ -79,7 +79,7 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("验收编号")]
-        [Range(-9223372036854776000D, 9223372036854776000D, ErrorMessage = "验收编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "验收编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? CheckID
         {
             get
@@ -97,7 +97,7 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("验收状态")]
-        [Range(-9223372036854776000D, 9223372036854776000D, ErrorMessage = "验收状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "验收状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? CheckStatus
         {
             get
@@ -132,7 +132,7 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("创建人")]
-        [Range(-9223372036854776000D, 9223372036854776000D, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? CreatorID
         {
             get
@@ -150,7 +150,7 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("创建人类别")]
-        [Range(-9223372036854776000D, 9223372036854776000D, ErrorMessage = "创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? CreatorType
         {
             get
@@ -168,7 +168,7 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("图片编号")]
-        [Range(-9223372036854776000D, 9223372036854776000D, ErrorMessage = "图片编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "图片编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? ImageID
         {
             get
@@ -186,7 +186,7 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("意见编号")]
-        [Range(-9223372036854776000D, 9223372036854776000D, ErrorMessage = "意见编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "意见编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? OpinionID
         {
             get
@@ -204,7 +204,7 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("订单编号")]
-        [Range(-9223372036854776000D, 9223372036854776000D, ErrorMessage = "订单编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "订单编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? OrderID
         {
             get

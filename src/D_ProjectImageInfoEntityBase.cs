@@ -62,7 +62,7 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("类别编号")]
-        [Range(-9223372036854776000D, 9223372036854776000D, ErrorMessage = "类别编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "类别编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? CatalogID
         {
             // Any Int64 value passes this Range check, because the double limits are the Int64
@@ -100,7 +100,7 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("创建人")]
-        [Range(-9223372036854776000D, 9223372036854776000D, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? CreatorID
         {
             get
@@ -136,7 +136,7 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("文件类型")]
-        [Range(-9223372036854776000D, 9223372036854776000D, ErrorMessage = "文件类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "文件类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? FileType
         {
             get
@@ -190,7 +190,7 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("图片编号")]
-        [Range(-9223372036854776000D, 9223372036854776000D, ErrorMessage = "图片编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "图片编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? ImageID
         {
             get
@@ -295,7 +295,7 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("订单编号")]
-        [Range(-9223372036854776000D, 9223372036854776000D, ErrorMessage = "订单编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "订单编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? OrderID
         {
             // OrderID and ProjectID link an image to its order and project; a check record carries
@@ -315,7 +315,7 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("项目编号")]
-        [Range(-9223372036854776000D, 9223372036854776000D, ErrorMessage = "项目编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "项目编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? ProjectID
         {
             get
@@ -351,7 +351,7 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("序号")]
-        [Range(-2147483648, 2147483647, ErrorMessage = "序号应该在 “-2147483648”和“2147483647”之间")]
+        [Range(int.MinValue, int.MaxValue, ErrorMessage = "序号应该在 “-2147483648”和“2147483647”之间")]
         public virtual int? SortNo
         {
             get
@@ -387,7 +387,7 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("源文件类型")]
-        [Range(-9223372036854776000D, 9223372036854776000D, ErrorMessage = "源文件类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "源文件类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? SourceFileType
         {
             get
@@ -405,7 +405,7 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("空间类型")]
-        [Range(-9223372036854776000D, 9223372036854776000D, ErrorMessage = "空间类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "空间类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? SpaceTtype
         {
             get
@@ -440,7 +440,7 @@ namespace BelriFen.Obrenix.BusinessEntity
     	///</summary>
         [DataMember]
         [DisplayName("更新人")]
-        [Range(-9223372036854776000D, 9223372036854776000D, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? UpdatorID
         {
             get

@@ -90,7 +90,7 @@ namespace BelriFen.Obrenix.BusinessEntity {
         /// treats null as valid.
         /// </summary>
         [DisplayName("创建人")]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         public virtual System.Nullable<long> CreatorID {
             get {
@@ -101,7 +101,7 @@ namespace BelriFen.Obrenix.BusinessEntity {
             }
         }
         [DisplayName("创建人类别")]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         public virtual System.Nullable<long> CreatorType {
             get {
@@ -112,7 +112,7 @@ namespace BelriFen.Obrenix.BusinessEntity {
             }
         }
         [DisplayName("图片编号")]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="图片编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="图片编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         public virtual System.Nullable<long> ImageID {
             get {
@@ -149,7 +149,7 @@ namespace BelriFen.Obrenix.BusinessEntity {
             }
         }
         [DisplayName("意见编号")]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="意见编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="意见编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         public virtual System.Nullable<long> OpinionID {
             get {
@@ -171,7 +171,7 @@ namespace BelriFen.Obrenix.BusinessEntity {
             }
         }
         [DisplayName("订单编号")]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="订单编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="订单编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         public virtual System.Nullable<long> OrderID {
             get {
@@ -391,7 +391,7 @@ namespace BelriFen.Obrenix.BusinessEntity {
             }
         }
         [DisplayName("楼盘编号")]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="楼盘编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="楼盘编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         public virtual System.Nullable<long> BuildID {
             get {
@@ -434,7 +434,7 @@ namespace BelriFen.Obrenix.BusinessEntity {
             }
         }
         [DisplayName("创建人")]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         public virtual System.Nullable<long> CreatorID {
             get {
@@ -445,7 +445,7 @@ namespace BelriFen.Obrenix.BusinessEntity {
             }
         }
         [DisplayName("设计风格")]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="设计风格应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="设计风格应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         public virtual System.Nullable<long> DesignStyle {
             get {
@@ -456,7 +456,7 @@ namespace BelriFen.Obrenix.BusinessEntity {
             }
         }
         [DisplayName("地区编号")]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="地区编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="地区编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         public virtual System.Nullable<long> DiquID {
             get {
@@ -471,7 +471,7 @@ namespace BelriFen.Obrenix.BusinessEntity {
         /// every long value.
         /// </summary>
         [DisplayName("吊顶完成后高度")]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="吊顶完成后高度应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="吊顶完成后高度应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         public virtual System.Nullable<long> FinishHeight {
             get {
@@ -497,7 +497,7 @@ namespace BelriFen.Obrenix.BusinessEntity {
             }
         }
         [DisplayName("房间层高")]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="房间层高应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="房间层高应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         public virtual System.Nullable<long> FloorHeight {
             get {
@@ -508,7 +508,7 @@ namespace BelriFen.Obrenix.BusinessEntity {
             }
         }
         [DisplayName("行业类型")]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="行业类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="行业类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         public virtual System.Nullable<long> IndustryType {
             get {
@@ -552,7 +552,7 @@ namespace BelriFen.Obrenix.BusinessEntity {
             }
         }
         [DisplayName("项目编号")]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="项目编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="项目编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         public virtual System.Nullable<long> ProjectID {
             get {
@@ -596,7 +596,7 @@ namespace BelriFen.Obrenix.BusinessEntity {
             }
         }
         [DisplayName("空间类型")]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="空间类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="空间类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         public virtual System.Nullable<long> SpaceType {
             get {
@@ -632,7 +632,7 @@ namespace BelriFen.Obrenix.BusinessEntity {
             }
         }
         [DisplayName("更新人")]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage="更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember()]
         public virtual System.Nullable<long> UpdatorID {
             get {

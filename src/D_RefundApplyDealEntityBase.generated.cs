@@ -26,7 +26,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[global::System.ComponentModel.DisplayName("处理后状态")]
-		[global::System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "处理后状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[global::System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage = "处理后状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? AfterStatus { get; set; }
 
 		/// <summary>
@@ -48,7 +48,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[global::System.ComponentModel.DisplayName("处理前状态")]
-		[global::System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "处理前状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[global::System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage = "处理前状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? BeforeStatus { get; set; }
 
 		[DataMember]
@@ -75,7 +75,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[global::System.ComponentModel.DisplayName("处理人编号")]
-		[global::System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "处理人编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[global::System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage = "处理人编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? CreatorID { get; set; }
 
 		[DataMember]
@@ -103,7 +103,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[global::System.ComponentModel.DisplayName("处理人类别")]
-		[global::System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "处理人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[global::System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage = "处理人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? CreatorType { get; set; }
 
 		[DataMember]
@@ -145,7 +145,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[global::System.ComponentModel.DisplayName("处理编号")]
-		[global::System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "处理编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[global::System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage = "处理编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? DealID { get; set; }
 
 		[DataMember]
@@ -173,7 +173,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[global::System.ComponentModel.DisplayName("退款编号")]
-		[global::System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "退款编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[global::System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage = "退款编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? RefundID { get; set; }
 
 		[DataMember]

@@ -44,7 +44,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[global::System.ComponentModel.DisplayName("创建人")]
-		[global::System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[global::System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? CreatorID { get; set; }
 
 		[DataMember]
@@ -58,7 +58,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[global::System.ComponentModel.DisplayName("创建人类别")]
-		[global::System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[global::System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? CreatorType { get; set; }
 
 		[DataMember]
@@ -72,7 +72,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[global::System.ComponentModel.DisplayName("订单编号")]
-		[global::System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "订单编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[global::System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage = "订单编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? OrderID { get; set; }
 
 		[DataMember]
@@ -86,7 +86,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[global::System.ComponentModel.DisplayName("退款金额")]
-		[global::System.ComponentModel.DataAnnotations.Range(-79228162514264337593543950335D, 79228162514264337593543950335D, ErrorMessage = "退款金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+		[global::System.ComponentModel.DataAnnotations.Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage = "退款金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
 		public virtual decimal? RefundAmount { get; set; }
 
 		[DataMember]
@@ -128,7 +128,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[global::System.ComponentModel.DisplayName("退款编号")]
-		[global::System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "退款编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[global::System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage = "退款编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? RefundID { get; set; }
 
 		[DataMember]
@@ -156,7 +156,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[global::System.ComponentModel.DisplayName("状态")]
-		[global::System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[global::System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage = "状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? RefundStatus { get; set; }
 
 		[DataMember]
@@ -170,7 +170,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[global::System.ComponentModel.DisplayName("退款类型")]
-		[global::System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "退款类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[global::System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage = "退款类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? RefundType { get; set; }
 
 		[DataMember]
@@ -198,7 +198,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[global::System.ComponentModel.DisplayName("发起人")]
-		[global::System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "发起人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[global::System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage = "发起人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? Sponsor { get; set; }
 
 		[DataMember]

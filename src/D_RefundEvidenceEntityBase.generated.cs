@@ -44,7 +44,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[global::System.ComponentModel.DisplayName("创建人")]
-		[global::System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[global::System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? CreatorID { get; set; }
 
 		[DataMember]
@@ -58,7 +58,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[global::System.ComponentModel.DisplayName("创建人类别")]
-		[global::System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[global::System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? CreatorType { get; set; }
 
 		[DataMember]
@@ -100,7 +100,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[global::System.ComponentModel.DisplayName("证据编号")]
-		[global::System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "证据编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[global::System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage = "证据编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? EvidenceID { get; set; }
 
 		[DataMember]
@@ -128,7 +128,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[global::System.ComponentModel.DisplayName("退款编号")]
-		[global::System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "退款编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[global::System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage = "退款编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? RefundID { get; set; }
 
 		[DataMember]

@@ -161,7 +161,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
 		[DisplayName("创建人")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? CreatorID
         {
             get { return _creatorID; }
@@ -208,7 +208,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
 		[DisplayName("设置编号")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "设置编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "设置编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? SettingID
         {
             get { return _settingID; }
@@ -232,7 +232,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
 		[DisplayName("设置类别")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "设置类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "设置类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? SettingType
         {
             get { return _settingType; }
@@ -255,7 +255,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
 		[DisplayName("更新人")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? UpdatorID
         {
             get { return _updatorID; }

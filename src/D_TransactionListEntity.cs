@@ -147,7 +147,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
 		[DisplayName("交易金额")]
-        [Range(-79228162514264337593543950335D, 79228162514264337593543950335D, ErrorMessage = "交易金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage = "交易金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         public virtual decimal? BusinessAmount
         {
             get { return _businessAmount; }
@@ -159,7 +159,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
 		[DisplayName("交易状态")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "交易状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "交易状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? BusinessStatus
         {
             get { return _businessStatus; }
@@ -182,7 +182,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
 		[DisplayName("创建人")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? CreatorID
         {
             get { return _creatorID; }
@@ -229,7 +229,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
 		[DisplayName("交易编号")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "交易编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "交易编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? TransID
         {
             get { return _transID; }
@@ -252,7 +252,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
 		[DisplayName("更新人")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? UpdatorID
         {
             get { return _updatorID; }
@@ -264,7 +264,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
 		[DisplayName("作品编号")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "作品编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "作品编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? WorksID
         {
             get { return _worksID; }

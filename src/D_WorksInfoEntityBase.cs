@@ -25,12 +25,12 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("作品编号")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "作品编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "作品编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? WorksID { get; set; }
 
         [DataMember]
         [DisplayName("作品状态")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "作品状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "作品状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? WorksStatus { get; set; }
 
         [DataMember]
@@ -40,12 +40,12 @@ namespace BelriFen.Obrenix.BusinessEntity
 
         [DataMember]
         [DisplayName("设计风格")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "设计风格应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "设计风格应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? DesignStyle { get; set; }
 
         [DataMember]
         [DisplayName("地区编号")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "地区编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "地区编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? DiquID { get; set; }
 
         /// <summary>
@@ -55,12 +55,12 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("预计完成价格")]
-        [Range(-79228162514264337593543950335D, 79228162514264337593543950335D, ErrorMessage = "预计完成价格应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage = "预计完成价格应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         public virtual Decimal? TotalPrice { get; set; }
 
         [DataMember]
         [DisplayName("当前价格")]
-        [Range(-79228162514264337593543950335D, 79228162514264337593543950335D, ErrorMessage = "当前价格应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage = "当前价格应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         public virtual Decimal? CurrentPrice { get; set; }
 
         [DataMember]
@@ -84,17 +84,17 @@ namespace BelriFen.Obrenix.BusinessEntity
 
         [DataMember]
         [DisplayName("空间类型")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "空间类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "空间类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? SpaceType { get; set; }
 
         [DataMember]
         [DisplayName("会员编号")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "会员编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "会员编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? CustomerID { get; set; }
 
         [DataMember]
         [DisplayName("行业类型")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "行业类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "行业类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? IndustryType { get; set; }
 
         [DataMember]
@@ -114,27 +114,27 @@ namespace BelriFen.Obrenix.BusinessEntity
 
         [DataMember]
         [DisplayName("浏览量")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "浏览量应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "浏览量应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? ViewCount { get; set; }
 
         [DataMember]
         [DisplayName("收藏数量")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "收藏数量应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "收藏数量应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? CollectCount { get; set; }
 
         [DataMember]
         [DisplayName("评论数量")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "评论数量应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "评论数量应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? CommentCount { get; set; }
 
         [DataMember]
         [DisplayName("深化设计师")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "深化设计师应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "深化设计师应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? DeepenDesigner { get; set; }
 
         [DataMember]
         [DisplayName("查看所需积分")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "查看所需积分应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "查看所需积分应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? ViewBonus { get; set; }
 
         [DataMember]
@@ -168,12 +168,12 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("序号")]
-        [Range(-2147483648, 2147483647, ErrorMessage = "序号应该在 “-2147483648”和“2147483647”之间")]
+        [Range(int.MinValue, int.MaxValue, ErrorMessage = "序号应该在 “-2147483648”和“2147483647”之间")]
         public virtual Int32? SortNo { get; set; }
 
         [DataMember]
         [DisplayName("创建人")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? CreatorID { get; set; }
 
         [DataMember]
@@ -182,7 +182,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 
         [DataMember]
         [DisplayName("更新人")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? UpdatorID { get; set; }
 
         [DataMember]

@@ -29,7 +29,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///基础积分
 		///</summary>
 		[DataMember]
-		[Range( -9223372036854775808, 9223372036854775807, ErrorMessage = "基础积分应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "基础积分应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("基础积分")]
 		public virtual System.Int64? BaseBonus {get; set; }
 		
@@ -38,7 +38,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///基础数量
 		///</summary>
 		[DataMember]
-		[Range( -9223372036854775808, 9223372036854775807, ErrorMessage = "基础数量应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "基础数量应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("基础数量")]
 		public virtual System.Int64? BaseNum {get; set; }
 		
@@ -47,7 +47,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///类别编号
 		///</summary>
 		[DataMember]
-		[Range( -9223372036854775808, 9223372036854775807, ErrorMessage = "类别编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "类别编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("类别编号")]
 		public virtual System.Int64? CatalogID {get; set; }
 		
@@ -64,7 +64,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///创建人
 		///</summary>
 		[DataMember]
-		[Range( -9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("创建人")]
 		public virtual System.Int64? CreatorID {get; set; }
 		
@@ -73,7 +73,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///创建人类别
 		///</summary>
 		[DataMember]
-		[Range( -9223372036854775808, 9223372036854775807, ErrorMessage = "创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("创建人类别")]
 		public virtual System.Int64? CreatorType {get; set; }
 		
@@ -107,7 +107,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///文件类型
 		///</summary>
 		[DataMember]
-		[Range( -9223372036854775808, 9223372036854775807, ErrorMessage = "文件类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "文件类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("文件类型")]
 		public virtual System.Int64? FileType {get; set; }
 		
@@ -133,7 +133,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///超出积分标价
 		///</summary>
 		[DataMember]
-		[Range( -9223372036854775808, 9223372036854775807, ErrorMessage = "超出积分标价应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "超出积分标价应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("超出积分标价")]
 		public virtual System.Int64? OverBonus {get; set; }
 		
@@ -160,7 +160,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///规则编号
 		///</summary>
 		[DataMember]
-		[Range( -9223372036854775808, 9223372036854775807, ErrorMessage = "规则编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "规则编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("规则编号")]
 		public virtual System.Int64? RuleID {get; set; }
 		
@@ -186,7 +186,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///更新人
 		///</summary>
 		[DataMember]
-		[Range( -9223372036854775808, 9223372036854775807, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("更新人")]
 		public virtual System.Int64? UpdatorID {get; set; }
 		
@@ -195,7 +195,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///更新人类别
 		///</summary>
 		[DataMember]
-		[Range( -9223372036854775808, 9223372036854775807, ErrorMessage = "更新人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "更新人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("更新人类别")]
 		public virtual System.Int64? UpdatorType {get; set; }
 		
@@ -204,7 +204,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///上限数量
 		///</summary>
 		[DataMember]
-		[Range( -9223372036854775808, 9223372036854775807, ErrorMessage = "上限数量应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "上限数量应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("上限数量")]
 		public virtual System.Int64? UpperLimitNum {get; set; }
 		

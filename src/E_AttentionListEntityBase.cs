@@ -62,7 +62,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		public virtual string AttentionCode { get; set; }
 
 		[DisplayName("关注编号")]
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "关注编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "关注编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DataMember]
 		public virtual Int64?  AttentionID { get; set; }
 
@@ -71,13 +71,13 @@ namespace BelriFen.Obrenix.BusinessEntity
 		public virtual DateTime?  CreateTime { get; set; }
 
 		[DisplayName("创建人")]
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DataMember]
 		public virtual Int64?  CreatorID { get; set; }
 
 		[DisplayName("会员编号")]
 		[DataMember]
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "会员编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "会员编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual Int64?  CustomerID { get; set; }
 
 		[StringLength(8000)]

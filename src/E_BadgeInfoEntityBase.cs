@@ -92,7 +92,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 
 		#region Simple properties- 
 
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "徽章分类应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "徽章分类应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DataMember]
 		[DisplayName("徽章分类")]
 		public virtual Int64?  BadgeCatalog { get; set; }
@@ -102,7 +102,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		[DataMember]
 		public virtual string BadgeDesc { get; set; }
 
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "徽章编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "徽章编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("徽章编号")]
 		[DataMember]
 		public virtual Int64?  BadgeID { get; set; }
@@ -125,7 +125,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		[DataMember]
 		public virtual DateTime?  CreateTime { get; set; }
 
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("创建人")]
 		[DataMember]
 		public virtual Int64?  CreatorID { get; set; }
@@ -159,7 +159,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 
 		[DisplayName("适用对象")]
 		[DataMember]
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "适用对象应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "适用对象应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual Int64?  ObjectType { get; set; }
 
 		[StringLength(8000)]

@@ -235,7 +235,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// 徽章编号
 		/// </summary>
 		[DataMember]
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "徽章编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "徽章编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("徽章编号")]
 		public virtual Nullable<System.Int64> BadgeID
 		{
@@ -270,7 +270,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <summary>
 		/// 徽章状态
 		/// </summary>
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "徽章状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "徽章状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DataMember]
 		[DisplayName("徽章状态")]
 		public virtual Nullable<System.Int64> BadgeStatus
@@ -323,7 +323,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <summary>
 		/// 创建人
 		/// </summary>
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DataMember]
 		[DisplayName("创建人")]
 		public virtual Nullable<System.Int64> CreatorID
@@ -341,7 +341,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <summary>
 		/// 客户编号
 		/// </summary>
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DataMember]
 		[DisplayName("客户编号")]
 		public virtual Nullable<System.Int64> CustomerID
@@ -447,7 +447,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <summary>
 		/// 关联编号
 		/// </summary>
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "关联编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "关联编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DataMember]
 		[DisplayName("关联编号")]
 		public virtual Nullable<System.Int64> MappingID
@@ -483,7 +483,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <summary>
 		/// 履历编号
 		/// </summary>
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "履历编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "履历编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DataMember]
 		[DisplayName("履历编号")]
 		public virtual Nullable<System.Int64> ResumeID

@@ -282,7 +282,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("关注量")]
-        [Range(-9223372036854775808,9223372036854775807,ErrorMessage="关注量应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue,long.MaxValue,ErrorMessage="关注量应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? AttentionCount
         {
                 get;
@@ -335,7 +335,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("客户分类")]
-        [Range(-9223372036854775808,9223372036854775807,ErrorMessage="客户分类应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue,long.MaxValue,ErrorMessage="客户分类应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? CustomerCatalog
         {
                 get;
@@ -357,7 +357,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("会员编号")]
-        [Range(-9223372036854775808,9223372036854775807,ErrorMessage="会员编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue,long.MaxValue,ErrorMessage="会员编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? CustomerID
         {
                 get;
@@ -379,7 +379,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("客户状态")]
-        [Range(-9223372036854775808,9223372036854775807,ErrorMessage="客户状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue,long.MaxValue,ErrorMessage="客户状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? CustomerStatus
         {
                 get;
@@ -390,7 +390,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("客户类别")]
-        [Range(-9223372036854775808,9223372036854775807,ErrorMessage="客户类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue,long.MaxValue,ErrorMessage="客户类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? CustomerType
         {
                 get;
@@ -423,7 +423,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("地区编号")]
-        [Range(-9223372036854775808,9223372036854775807,ErrorMessage="地区编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue,long.MaxValue,ErrorMessage="地区编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? DiquID
         {
                 get;
@@ -434,7 +434,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("经济收入")]
-        [Range(-9223372036854775808,9223372036854775807,ErrorMessage="经济收入应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue,long.MaxValue,ErrorMessage="经济收入应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? EconomicIncome
         {
                 get;
@@ -445,7 +445,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("文化程度")]
-        [Range(-9223372036854775808,9223372036854775807,ErrorMessage="文化程度应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue,long.MaxValue,ErrorMessage="文化程度应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? EducationLevel
         {
                 get;
@@ -488,7 +488,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("性别")]
-        [Range(-9223372036854775808,9223372036854775807,ErrorMessage="性别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue,long.MaxValue,ErrorMessage="性别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? Gender
         {
                 get;
@@ -532,7 +532,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("图像编号")]
-        [Range(-9223372036854775808,9223372036854775807,ErrorMessage="图像编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue,long.MaxValue,ErrorMessage="图像编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? ImageID
         {
                 get;
@@ -587,7 +587,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("婚姻状况")]
-        [Range(-9223372036854775808,9223372036854775807,ErrorMessage="婚姻状况应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue,long.MaxValue,ErrorMessage="婚姻状况应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? MaritalStatus
         {
                 get;
@@ -598,7 +598,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("积分")]
-        [Range(-2147483648,2147483647,ErrorMessage="积分应该在 “-2147483648”和“2147483647”之间")]
+        [Range(int.MinValue,int.MaxValue,ErrorMessage="积分应该在 “-2147483648”和“2147483647”之间")]
         public virtual int? MemberBonus
         {
                 get;
@@ -609,7 +609,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("等级")]
-        [Range(-9223372036854775808,9223372036854775807,ErrorMessage="等级应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue,long.MaxValue,ErrorMessage="等级应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? MemberLevel
         {
                 get;
@@ -653,7 +653,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("在线状态")]
-        [Range(-9223372036854775808,9223372036854775807,ErrorMessage="在线状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue,long.MaxValue,ErrorMessage="在线状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? OnLineStatus
         {
                 get;
@@ -664,7 +664,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("证件类别")]
-        [Range(-9223372036854775808,9223372036854775807,ErrorMessage="证件类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue,long.MaxValue,ErrorMessage="证件类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? PassportType
         {
                 get;
@@ -708,7 +708,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("省市编号")]
-        [Range(-9223372036854775808,9223372036854775807,ErrorMessage="省市编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue,long.MaxValue,ErrorMessage="省市编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? ProvinceID
         {
                 get;
@@ -719,7 +719,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("推荐人")]
-        [Range(-9223372036854775808,9223372036854775807,ErrorMessage="推荐人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue,long.MaxValue,ErrorMessage="推荐人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? RefereeID
         {
                 get;
@@ -741,7 +741,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 	    /// </summary>
         [DataMember]        
         [DisplayName("居住地")]
-        [Range(-9223372036854775808,9223372036854775807,ErrorMessage="居住地应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue,long.MaxValue,ErrorMessage="居住地应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? Residence
         {
                 get;

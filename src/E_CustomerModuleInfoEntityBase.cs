@@ -105,7 +105,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///</summary>
         [DataMember]
         [DisplayName("创建人")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
     	public virtual Int64? CreatorID { get; set; }
 
         ///<summary>	
@@ -128,7 +128,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///</summary>
         [DataMember]
         [DisplayName("模块主管")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "模块主管应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "模块主管应该在 “-9223372036854775808”和“9223372036854775807”之间")]
     	public virtual Int64? ManagerID { get; set; }
 
         ///<summary>	
@@ -136,7 +136,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///</summary>
         [DataMember]
         [DisplayName("关联状态")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "关联状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "关联状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
     	public virtual Int64? MappingStatus { get; set; }
 
         ///<summary>	
@@ -160,7 +160,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///</summary>
         [DataMember]
         [DisplayName("模块编号")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "模块编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "模块编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
     	public virtual Int64? ModuleID { get; set; }
 
         ///<summary>	
@@ -176,7 +176,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///</summary>
         [DataMember]
         [DisplayName("上级编号")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "上级编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "上级编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
     	public virtual Int64? ParentID { get; set; }
 
         ///<summary>	
@@ -192,7 +192,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///</summary>
         [DataMember]
         [DisplayName("序号")]
-        [Range(-2147483648, 2147483647, ErrorMessage = "序号应该在 “-2147483648”和“2147483647”之间")]
+        [Range(int.MinValue, int.MaxValue, ErrorMessage = "序号应该在 “-2147483648”和“2147483647”之间")]
     	public virtual System.Int32? SortNo { get; set; }
 
         ///<summary>	

@@ -105,7 +105,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///</summary>
         [DataMember]
         [DisplayName("创建人")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
     	public virtual Int64? CreatorID { get; set; }
 
         ///<summary>	
@@ -143,7 +143,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///</summary>
         [DataMember]
         [DisplayName("模块编号")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "模块编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "模块编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
     	public virtual Int64? ModuleID { get; set; }
 
         ///<summary>	
@@ -159,7 +159,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///</summary>
         [DataMember]
         [DisplayName("权限编号")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "权限编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "权限编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
     	public virtual Int64? PrivilegeID { get; set; }
 
         ///<summary>	
@@ -175,7 +175,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///</summary>
         [DataMember]
         [DisplayName("权限类别")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "权限类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "权限类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
     	public virtual Int64? PrivilegeType { get; set; }
 
         ///<summary>	
@@ -191,7 +191,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         ///</summary>
         [DataMember]
         [DisplayName("序号")]
-        [Range(-2147483648, 2147483647, ErrorMessage = "序号应该在 “-2147483648”和“2147483647”之间")]
+        [Range(int.MinValue, int.MaxValue, ErrorMessage = "序号应该在 “-2147483648”和“2147483647”之间")]
     	public virtual System.Int32? SortNo { get; set; }
 
         ///<summary>	

@@ -61,7 +61,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// The double bounds round to about 9.22e18, so every Int64 passes; this Range rejects
 		/// nothing in practice.
 		/// </summary>
-		[Range(-9.223372036854776E+18,9.223372036854776E+18,ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DataMember]
 		[DisplayName("创建人")]
 		public virtual System.Nullable< System.Int64 > CreatorID
@@ -73,7 +73,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 				
 		[DisplayName("客户编号")]
 		[DataMember]
-		[Range(-9.223372036854776E+18,9.223372036854776E+18,ErrorMessage="客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual System.Nullable< System.Int64 > CustomerID
 		{
 			get { return this.m_CustomerID; } 
@@ -93,7 +93,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 				
 		[DisplayName("关联编号")]
 		[DataMember]
-		[Range(-9.223372036854776E+18,9.223372036854776E+18,ErrorMessage="关联编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="关联编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual System.Nullable< System.Int64 > MappingID
 		{
 			get { return this.m_MappingID; } 
@@ -113,7 +113,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 				
 		[DisplayName("角色编号")]
 		[DataMember]
-		[Range(-9.223372036854776E+18,9.223372036854776E+18,ErrorMessage="角色编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="角色编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual System.Nullable< System.Int64 > RoleID
 		{
 			get { return this.m_RoleID; } 
@@ -123,7 +123,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 				
 		[DisplayName("序号")]
 		[DataMember]
-		[Range(-2147483648,2147483647,ErrorMessage="序号应该在 “-2147483648”和“2147483647”之间")]
+		[Range(int.MinValue,int.MaxValue,ErrorMessage="序号应该在 “-2147483648”和“2147483647”之间")]
 		public virtual System.Nullable< System.Int32 > SortNo
 		{
 			get { return this.m_SortNo; } 

@@ -71,7 +71,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		}
 		
 		[DisplayName("创建人")]
-		[Range(-9.223372036854776E+18,9.223372036854776E+18,ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DataMember]
 		public virtual System.Nullable< System.Int64 > CreatorID
 		{
@@ -103,7 +103,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <summary>
 		/// The Range limits are doubles close to Int64's extremes, so every long value validates.
 		/// </summary>
-		[Range(-9.223372036854776E+18,9.223372036854776E+18,ErrorMessage="映射编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="映射编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DataMember]
 		[DisplayName("映射编号")]
 		public virtual System.Nullable< System.Int64 > MappingID
@@ -114,7 +114,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		
 		[DisplayName("模块编号")]
 		[DataMember]
-		[Range(-9.223372036854776E+18,9.223372036854776E+18,ErrorMessage="模块编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="模块编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual System.Nullable< System.Int64 > ModuleID
 		{
 			get { return this.m_ModuleID; } 
@@ -130,7 +130,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 			set { this.m_Remark = value; }
 		}
 		
-		[Range(-9.223372036854776E+18,9.223372036854776E+18,ErrorMessage="角色编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="角色编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("角色编号")]
 		[DataMember]
 		public virtual System.Nullable< System.Int64 > RoleID
@@ -140,7 +140,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		}
 		
 		[DataMember]
-		[Range(-2147483648,2147483647,ErrorMessage="序号应该在 “-2147483648”和“2147483647”之间")]
+		[Range(int.MinValue,int.MaxValue,ErrorMessage="序号应该在 “-2147483648”和“2147483647”之间")]
 		[DisplayName("序号")]
 		public virtual System.Nullable< System.Int32 > SortNo
 		{

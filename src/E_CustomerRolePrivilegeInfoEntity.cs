@@ -76,7 +76,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		
 		[DataMember]
 		[DisplayName("创建人")]
-		[Range(-9.223372036854776E+18,9.223372036854776E+18,ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual System.Nullable< System.Int64 > CreatorID
 		{
 			get { return this.m_CreatorID; } 
@@ -104,7 +104,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// Bounds converted to double cover the full Int64 range, so this check always passes.
 		/// </summary>
 		[DataMember]
-		[Range(-9.223372036854776E+18,9.223372036854776E+18,ErrorMessage="映射编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="映射编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("映射编号")]
 		public virtual System.Nullable< System.Int64 > MappingID
 		{
@@ -129,7 +129,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// the role exists.
 		/// </summary>
 		[DisplayName("权限编号")]
-		[Range(-9.223372036854776E+18,9.223372036854776E+18,ErrorMessage="权限编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="权限编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DataMember]
 		public virtual System.Nullable< System.Int64 > PrivilegeID
 		{
@@ -148,7 +148,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		
 		[DisplayName("角色编号")]
 		[DataMember]
-		[Range(-9.223372036854776E+18,9.223372036854776E+18,ErrorMessage="角色编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="角色编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual System.Nullable< System.Int64 > RoleID
 		{
 			get { return this.m_RoleID; } 
@@ -156,7 +156,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		}
 		
 		[DisplayName("序号")]
-		[Range(-2147483648,2147483647,ErrorMessage="序号应该在 “-2147483648”和“2147483647”之间")]
+		[Range(int.MinValue,int.MaxValue,ErrorMessage="序号应该在 “-2147483648”和“2147483647”之间")]
 		[DataMember]
 		public virtual System.Nullable< System.Int32 > SortNo
 		{

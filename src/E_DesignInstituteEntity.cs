@@ -234,7 +234,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 /// <value>"创建人类别"</value>
 /// <returns>"创建人类别"</returns>
 [DataMember]
-[Range(-9.2233720368547758E+18, 9.2233720368547758E+18, ErrorMessage="创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+[Range(long.MinValue, long.MaxValue, ErrorMessage="创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 [DisplayName("创建人类别")]
 		public virtual System.Nullable<long> CreatorType
 		{
@@ -254,7 +254,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 /// <value>"会员编号"</value>
 /// <returns>"会员编号"</returns>
 [DataMember]
-[Range(-9.2233720368547758E+18, 9.2233720368547758E+18, ErrorMessage="会员编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+[Range(long.MinValue, long.MaxValue, ErrorMessage="会员编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 [DisplayName("会员编号")]
 		public virtual System.Nullable<long> CustomerID
 		{
@@ -294,7 +294,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 /// <value>"设计院编号"</value>
 /// <returns>"设计院编号"</returns>
 [DataMember]
-[Range(-9.2233720368547758E+18, 9.2233720368547758E+18, ErrorMessage="设计院编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+[Range(long.MinValue, long.MaxValue, ErrorMessage="设计院编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 [DisplayName("设计院编号")]
 		public virtual System.Nullable<long> InsID
 		{
@@ -334,7 +334,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 /// <value>"状态"</value>
 /// <returns>"状态"</returns>
 [DataMember]
-[Range(-9.2233720368547758E+18, 9.2233720368547758E+18, ErrorMessage="状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+[Range(long.MinValue, long.MaxValue, ErrorMessage="状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 [DisplayName("状态")]
 		public virtual System.Nullable<long> InsStatus
 		{
@@ -413,7 +413,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 /// <value>"更新人"</value>
 /// <returns>"更新人"</returns>
 [DataMember]
-[Range(-9.2233720368547758E+18, 9.2233720368547758E+18, ErrorMessage="更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+[Range(long.MinValue, long.MaxValue, ErrorMessage="更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 [DisplayName("更新人")]
 		public virtual System.Nullable<long> UpdatorID
 		{
@@ -433,7 +433,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 /// <value>"更新人类别"</value>
 /// <returns>"更新人类别"</returns>
 [DataMember]
-[Range(-9.2233720368547758E+18, 9.2233720368547758E+18, ErrorMessage="更新人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+[Range(long.MinValue, long.MaxValue, ErrorMessage="更新人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 [DisplayName("更新人类别")]
 		public virtual System.Nullable<long> UpdatorType
 		{
@@ -492,7 +492,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 /// <value>"创建人"</value>
 /// <returns>"创建人"</returns>
 [DataMember]
-[Range(-9.2233720368547758E+18, 9.2233720368547758E+18, ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+[Range(long.MinValue, long.MaxValue, ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 [DisplayName("创建人")]
 		public virtual System.Nullable<long> CreatorID
 		{

@@ -269,7 +269,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 /// <value>"创建人"</value>
 /// <returns>"创建人"</returns>
 [DataMember]
-[Range(-9.2233720368547758E+18, 9.2233720368547758E+18, ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+[Range(long.MinValue, long.MaxValue, ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 [DisplayName("创建人")]
 		public virtual System.Nullable<long> CreatorID
 		{
@@ -289,7 +289,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 /// <value>"创建人类别"</value>
 /// <returns>"创建人类别"</returns>
 [DataMember]
-[Range(-9.2233720368547758E+18, 9.2233720368547758E+18, ErrorMessage="创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+[Range(long.MinValue, long.MaxValue, ErrorMessage="创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 [DisplayName("创建人类别")]
 		public virtual System.Nullable<long> CreatorType
 		{
@@ -309,7 +309,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 /// <value>"设计院编号"</value>
 /// <returns>"设计院编号"</returns>
 [DataMember]
-[Range(-9.2233720368547758E+18, 9.2233720368547758E+18, ErrorMessage="设计院编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+[Range(long.MinValue, long.MaxValue, ErrorMessage="设计院编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 [DisplayName("设计院编号")]
 		public virtual System.Nullable<long> InsID
 		{
@@ -329,7 +329,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 /// <value>"价格"</value>
 /// <returns>"价格"</returns>
 [DataMember]
-[Range(-7.9228162514264338E+28, 7.9228162514264338E+28, ErrorMessage="价格应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+[Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage="价格应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
 [DisplayName("价格")]
 		public virtual System.Nullable<decimal> Price
 		{
@@ -369,7 +369,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 /// <value>"报价编号"</value>
 /// <returns>"报价编号"</returns>
 [DataMember]
-[Range(-9.2233720368547758E+18, 9.2233720368547758E+18, ErrorMessage="报价编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+[Range(long.MinValue, long.MaxValue, ErrorMessage="报价编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 [DisplayName("报价编号")]
 		public virtual System.Nullable<long> QuoteID
 		{
@@ -409,7 +409,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 /// <value>"交易类型"</value>
 /// <returns>"交易类型"</returns>
 [DataMember]
-[Range(-9.2233720368547758E+18, 9.2233720368547758E+18, ErrorMessage="交易类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+[Range(long.MinValue, long.MaxValue, ErrorMessage="交易类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 [DisplayName("交易类型")]
 		public virtual System.Nullable<long> TransactionType
 		{
@@ -429,7 +429,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 /// <value>"单位"</value>
 /// <returns>"单位"</returns>
 [DataMember]
-[Range(-9.2233720368547758E+18, 9.2233720368547758E+18, ErrorMessage="单位应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+[Range(long.MinValue, long.MaxValue, ErrorMessage="单位应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 [DisplayName("单位")]
 		public virtual System.Nullable<long> Unit
 		{
@@ -488,7 +488,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 /// <value>"更新人"</value>
 /// <returns>"更新人"</returns>
 [DataMember]
-[Range(-9.2233720368547758E+18, 9.2233720368547758E+18, ErrorMessage="更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+[Range(long.MinValue, long.MaxValue, ErrorMessage="更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 [DisplayName("更新人")]
 		public virtual System.Nullable<long> UpdatorID
 		{
@@ -508,7 +508,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 /// <value>"更新人类别"</value>
 /// <returns>"更新人类别"</returns>
 [DataMember]
-[Range(-9.2233720368547758E+18, 9.2233720368547758E+18, ErrorMessage="更新人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+[Range(long.MinValue, long.MaxValue, ErrorMessage="更新人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 [DisplayName("更新人类别")]
 		public virtual System.Nullable<long> UpdatorType
 		{

@@ -101,7 +101,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>	
 		[DataMember]
 		[DisplayName("创建人")]
-		[Range(-9223372036854775808,9223372036854775807,ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? CreatorID
 		{
 			get{return v_CreatorID;}
@@ -113,7 +113,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>	
 		[DataMember]
 		[DisplayName("地区编号")]
-		[Range(-9223372036854775808,9223372036854775807,ErrorMessage="地区编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="地区编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? DiquID
 		{
 			get{return v_DiquID;}
@@ -159,7 +159,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>	
 		[DataMember]
 		[DisplayName("上级编号")]
-		[Range(-9223372036854775808,9223372036854775807,ErrorMessage="上级编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="上级编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? ParentID
 		{
 			get{return v_ParentID;}

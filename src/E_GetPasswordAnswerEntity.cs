@@ -92,7 +92,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>	
 		[DataMember]
 		[DisplayName("答案编号")]
-		[Range(-9223372036854775808,9223372036854775807,ErrorMessage="答案编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="答案编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? AnswerID
 		{
 			// RangeAttribute treats null as valid and these bounds span every long value, so
@@ -129,7 +129,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>	
 		[DataMember]
 		[DisplayName("创建人")]
-		[Range(-9223372036854775808,9223372036854775807,ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? CreatorID
 		{
 			get{return v_CreatorID;}
@@ -141,7 +141,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>	
 		[DataMember]
 		[DisplayName("客户编号")]
-		[Range(-9223372036854775808,9223372036854775807,ErrorMessage="客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? CustomerID
 		{
 			get{return v_CustomerID;}
@@ -177,7 +177,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>	
 		[DataMember]
 		[DisplayName("问题编号")]
-		[Range(-9223372036854775808,9223372036854775807,ErrorMessage="问题编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="问题编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? QuestionID
 		{
 			get{return v_QuestionID;}

@@ -117,7 +117,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>	
 		[DataMember]
 		[DisplayName("记录编号")]
-		[Range(-9223372036854775808,9223372036854775807,ErrorMessage="记录编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="记录编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? LogID
 		{
 			// RangeAttribute treats null as valid and these bounds span every long value, so
@@ -193,7 +193,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>	
 		[DataMember]
 		[DisplayName("编码类型")]
-		[Range(-9223372036854775808,9223372036854775807,ErrorMessage="编码类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="编码类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? CodeType
 		{
 			get{return v_CodeType;}
@@ -227,7 +227,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>	
 		[DataMember]
 		[DisplayName("创建人")]
-		[Range(-9223372036854775808,9223372036854775807,ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? CreatorID
 		{
 			get{return v_CreatorID;}
@@ -239,7 +239,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>	
 		[DataMember]
 		[DisplayName("客户编号")]
-		[Range(-9223372036854775808,9223372036854775807,ErrorMessage="客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue,long.MaxValue,ErrorMessage="客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? CustomerID
 		{
 			get{return v_CustomerID;}

@@ -132,7 +132,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[DisplayName("客户编号")]
-		[Range((-9223372036854775808.0), 9223372036854775807.0, ErrorMessage = "客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual System.Int64? CustomerID
 		{ 
 		
@@ -146,7 +146,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[DisplayName("当天失败次数")]
-		[Range((-2147483648), 2147483647, ErrorMessage = "当天失败次数应该在 “-2147483648”和“2147483647”之间")]
+		[Range(int.MinValue, int.MaxValue, ErrorMessage = "当天失败次数应该在 “-2147483648”和“2147483647”之间")]
 		public virtual System.Int32? DayFailedNumber
 		{ 
 		
@@ -157,7 +157,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         
 		[DataMember]
 		[DisplayName("当天登录次数")]
-		[Range((-2147483648), 2147483647, ErrorMessage = "当天登录次数应该在 “-2147483648”和“2147483647”之间")]
+		[Range(int.MinValue, int.MaxValue, ErrorMessage = "当天登录次数应该在 “-2147483648”和“2147483647”之间")]
 		public virtual System.Int32? DayLoginNumber
 		{ 
 		
@@ -259,7 +259,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         
 		[DataMember]
 		[DisplayName("登录编号")]
-		[Range((-9223372036854775808.0), 9223372036854775807.0, ErrorMessage = "登录编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "登录编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual System.Int64? LoginID
 		{ 
 		
@@ -296,7 +296,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[DisplayName("历史登录次数")]
-		[Range((-2147483648), 2147483647, ErrorMessage = "历史登录次数应该在 “-2147483648”和“2147483647”之间")]
+		[Range(int.MinValue, int.MaxValue, ErrorMessage = "历史登录次数应该在 “-2147483648”和“2147483647”之间")]
 		public virtual System.Int32? TotalLoginNumber
 		{ 
 		

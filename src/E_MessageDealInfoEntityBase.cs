@@ -75,7 +75,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         
 		[DataMember]
 		[DisplayName("创建人")]
-		[Range((-9223372036854775808.0), 9223372036854775807.0, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual System.Int64? CreatorID
 		{ 
 		
@@ -86,7 +86,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         
 		[DataMember]
 		[DisplayName("会员编号")]
-		[Range((-9223372036854775808.0), 9223372036854775807.0, ErrorMessage = "会员编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "会员编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual System.Int64? CustomerID
 		{ 
 		
@@ -108,7 +108,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         
 		[DataMember]
 		[DisplayName("处理编号")]
-		[Range((-9223372036854775808.0), 9223372036854775807.0, ErrorMessage = "处理编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "处理编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual System.Int64? DealID
 		{ 
 		
@@ -123,7 +123,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMember]
 		[DisplayName("消息处理类型")]
-		[Range((-9223372036854775808.0), 9223372036854775807.0, ErrorMessage = "消息处理类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "消息处理类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual System.Int64? DealType
 		{ 
 		
@@ -134,7 +134,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         
 		[DataMember]
 		[DisplayName("消息编号")]
-		[Range((-9223372036854775808.0), 9223372036854775807.0, ErrorMessage = "消息编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "消息编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual System.Int64? MessageID
 		{ 
 		

@@ -145,7 +145,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		private long? creatorID;
 		[DataMemberAttribute]
 		[DisplayName("创建人")]
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? CreatorID
 		{
 			get { return this.creatorID; }
@@ -188,7 +188,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMemberAttribute]
 		[DisplayName("问题编号")]
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "问题编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "问题编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? QuestionID
 		{
 			get { return this.questionID; }

@@ -213,7 +213,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		private long? creatorID;
 		[DataMemberAttribute]
 		[DisplayName("创建人")]
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? CreatorID
 		{
 			get { return this.creatorID; }
@@ -230,7 +230,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMemberAttribute]
 		[DisplayName("经验值")]
-		[Range(-2147483648, 2147483647, ErrorMessage = "经验值应该在 “-2147483648”和“2147483647”之间")]
+		[Range(int.MinValue, int.MaxValue, ErrorMessage = "经验值应该在 “-2147483648”和“2147483647”之间")]
 		public virtual int? EXP
 		{
 			get { return this.exp; }
@@ -271,7 +271,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		private int? nextExp;
 		[DisplayName("下级经验值")]
 		[DataMemberAttribute]
-		[Range(-2147483648, 2147483647, ErrorMessage = "下级经验值应该在 “-2147483648”和“2147483647”之间")]
+		[Range(int.MinValue, int.MaxValue, ErrorMessage = "下级经验值应该在 “-2147483648”和“2147483647”之间")]
 		public virtual int? NextEXP
 		{
 			get { return this.nextExp; }
@@ -288,7 +288,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMemberAttribute]
 		[DisplayName("上级编号")]
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "上级编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "上级编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? ParentID
 		{
 			get { return this.parentID; }
@@ -344,7 +344,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMemberAttribute]
 		[DisplayName("角色编号")]
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "角色编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "角色编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? RoleID
 		{
 			get { return this.roleID; }
@@ -357,7 +357,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		private int? roleLevel;
 		[DataMemberAttribute]
 		[DisplayName("角色级别")]
-		[Range(-2147483648, 2147483647, ErrorMessage = "角色级别应该在 “-2147483648”和“2147483647”之间")]
+		[Range(int.MinValue, int.MaxValue, ErrorMessage = "角色级别应该在 “-2147483648”和“2147483647”之间")]
 		public virtual int? RoleLevel
 		{
 			get { return this.roleLevel; }
@@ -387,7 +387,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMemberAttribute]
 		[DisplayName("序号")]
-		[Range(-2147483648, 2147483647, ErrorMessage = "序号应该在 “-2147483648”和“2147483647”之间")]
+		[Range(int.MinValue, int.MaxValue, ErrorMessage = "序号应该在 “-2147483648”和“2147483647”之间")]
 		public virtual int? SortNo
 		{
 			get { return this.sortNo; }

@@ -169,7 +169,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		private long? creatorID;
 		[DataMemberAttribute]
 		[DisplayName("创建人")]
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? CreatorID
 		{
 			get { return this.creatorID; }
@@ -186,7 +186,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMemberAttribute]
 		[DisplayName("会员编号")]
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "会员编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "会员编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? CustomerID
 		{
 			get { return this.customerID; }
@@ -243,7 +243,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		private long? updatorID;
 		[DataMemberAttribute]
 		[DisplayName("更新人")]
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? UpdatorID
 		{
 			get { return this.updatorID; }
@@ -285,7 +285,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>
 		[DataMemberAttribute]
 		[DisplayName("作品编号")]
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "作品编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "作品编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual long? WorkID
 		{
 			get { return this.workID; }

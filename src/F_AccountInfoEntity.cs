@@ -27,7 +27,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///最后变动类别
 		///</summary>
 		[DataMember]
-		[Range( -9223372036854775808, 9223372036854775807, ErrorMessage = "最后变动类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "最后变动类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("最后变动类别")]
 		public virtual System.Int64? LatestChangeType {get; set; }
 		
@@ -36,7 +36,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///最后变动操作人
 		///</summary>
 		[DataMember]
-		[Range( -9223372036854775808, 9223372036854775807, ErrorMessage = "最后变动操作人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "最后变动操作人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("最后变动操作人")]
 		public virtual System.Int64? LatestOperatorID {get; set; }
 		
@@ -72,7 +72,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///帐户编号
 		///</summary>
 		[DataMember]
-		[Range( -9223372036854775808, 9223372036854775807, ErrorMessage = "帐户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "帐户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("帐户编号")]
 		public virtual System.Int64? AccountID {get; set; }
 		
@@ -97,7 +97,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///客户编号
 		///</summary>
 		[DataMember]
-		[Range( -9223372036854775808, 9223372036854775807, ErrorMessage = "客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("客户编号")]
 		public virtual System.Int64? CustomerID {get; set; }
 		
@@ -106,7 +106,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///冻结金额
 		///</summary>
 		[DataMember]
-		[Range( -79228162514264337593543950335D, 79228162514264337593543950335D, ErrorMessage = "冻结金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+		[Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage = "冻结金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
 		[DisplayName("冻结金额")]
 		public virtual System.Decimal? FrozenAmont {get; set; }
 		
@@ -115,7 +115,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///资金金额
 		///</summary>
 		[DataMember]
-		[Range( -79228162514264337593543950335D, 79228162514264337593543950335D, ErrorMessage = "资金金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+		[Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage = "资金金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
 		[DisplayName("资金金额")]
 		public virtual System.Decimal? FundAmount {get; set; }
 		
@@ -133,7 +133,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///最后变动数额
 		///</summary>
 		[DataMember]
-		[Range( -79228162514264337593543950335D, 79228162514264337593543950335D, ErrorMessage = "最后变动数额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+		[Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage = "最后变动数额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
 		[DisplayName("最后变动数额")]
 		public virtual System.Decimal? LatestChangeAmount {get; set; }
 		
@@ -142,7 +142,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		///最后变动类型
 		///</summary>
 		[DataMember]
-		[Range( -9223372036854775808, 9223372036854775807, ErrorMessage = "最后变动类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "最后变动类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("最后变动类型")]
 		public virtual System.Int64? LatestChangeMode {get; set; }
 		

@@ -265,7 +265,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("帐户编号")]
         [DataMember]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "帐户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "帐户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Nullable<long> AccountID
         {
             // The Range bounds are doubles. -9.223372036854776E+18 and 9.223372036854776E+18 are
@@ -281,7 +281,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("帐户类别")]
         [DataMember]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "帐户类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "帐户类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Nullable<long> AccountType
         {
             get;
@@ -321,7 +321,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("客户编号")]
         [DataMember]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Nullable<long> CustomerID
         {
             get;
@@ -360,7 +360,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("充值编号")]
         [DataMember]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "充值编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "充值编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Nullable<long> DepositID
         {
             get;
@@ -372,7 +372,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("充值金额")]
         [DataMember]
-        [Range(-7.922816251426434E+28, 7.922816251426434E+28, ErrorMessage = "充值金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage = "充值金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         public virtual Nullable<decimal> DepositMoney
         {
             // DepositMoney, PresentMoney and RealAmount are decimals whose Range bounds are the
@@ -387,7 +387,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("充值状态")]
         [DataMember]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "充值状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "充值状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Nullable<long> DepositStatus
         {
             // DepositStatus is stored as a raw long with no enumeration here, so any long in range
@@ -401,7 +401,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("资金编号")]
         [DataMember]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "资金编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "资金编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Nullable<long> FundID
         {
             get;
@@ -413,7 +413,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("充值处理人员")]
         [DataMember]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "充值处理人员应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "充值处理人员应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Nullable<long> OperatorID
         {
             get;
@@ -425,7 +425,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("支付机构编号")]
         [DataMember]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "支付机构编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "支付机构编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Nullable<long> PayOrgID
         {
             get;
@@ -451,7 +451,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("赠送积分")]
         [DataMember]
-        [Range(-2147483648, 2147483647, ErrorMessage = "赠送积分应该在 “-2147483648”和“2147483647”之间")]
+        [Range(int.MinValue, int.MaxValue, ErrorMessage = "赠送积分应该在 “-2147483648”和“2147483647”之间")]
         public virtual Nullable<int> PresentBonus
         {
             // PresentBonus is the only int property here. Its Range covers exactly int.MinValue to
@@ -465,7 +465,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("赠送金额")]
         [DataMember]
-        [Range(-7.922816251426434E+28, 7.922816251426434E+28, ErrorMessage = "赠送金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage = "赠送金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         public virtual Nullable<decimal> PresentMoney
         {
             get;
@@ -477,7 +477,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("实际金额")]
         [DataMember]
-        [Range(-7.922816251426434E+28, 7.922816251426434E+28, ErrorMessage = "实际金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage = "实际金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         public virtual Nullable<decimal> RealAmount
         {
             get;
@@ -514,7 +514,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("规则编号")]
         [DataMember]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "规则编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "规则编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Nullable<long> RuleID
         {
             get;

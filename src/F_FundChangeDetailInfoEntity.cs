@@ -144,7 +144,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("变动数量")]
         [DataMember]
-        [Range(-7.922816251426434E+28, 7.922816251426434E+28, ErrorMessage = "变动数量应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage = "变动数量应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         public virtual Nullable<decimal> ChangeAmount
         {
             // ChangeAmount is a decimal. Its Range bound, about 7.92E+28, is the double nearest
@@ -171,7 +171,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("变动编号")]
         [DataMember]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "变动编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "变动编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Nullable<long> ChangeID
         {
             get;
@@ -206,7 +206,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("创建人")]
         [DataMember]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Nullable<long> CreatorID
         {
             // CreatorID, ChangeID and SourceCustomerID use long bounds written as doubles, which
@@ -232,7 +232,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("明细编号")]
         [DataMember]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "明细编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "明细编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Nullable<long> DetailID
         {
             get;
@@ -270,7 +270,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayName("来源帐户")]
         [DataMember]
-        [Range(-9.223372036854776E+18, 9.223372036854776E+18, ErrorMessage = "来源帐户应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "来源帐户应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Nullable<long> SourceCustomerID
         {
             get;

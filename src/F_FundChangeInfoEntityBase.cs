@@ -143,7 +143,7 @@ public class F_FundChangeInfoEntityBase : Entity {
                   
         [DisplayName(@"变动编号")]        
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage="变动编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="变动编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? ChangeID
         { 
 	        get
@@ -162,7 +162,7 @@ public class F_FundChangeInfoEntityBase : Entity {
                   
         [DisplayName(@"帐户编号")]        
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage="帐户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="帐户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? AccountID
         { 
 	        get
@@ -181,7 +181,7 @@ public class F_FundChangeInfoEntityBase : Entity {
                   
         [DisplayName(@"变动方式")]        
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage="变动方式应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="变动方式应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? ChangeType
         { 
 	        get
@@ -200,7 +200,7 @@ public class F_FundChangeInfoEntityBase : Entity {
                   
         [DisplayName(@"变动数量")]        
         [DataMember]
-        [Range(-79228162514264337593543950335D, 79228162514264337593543950335D, ErrorMessage="变动数量应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage="变动数量应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         public virtual decimal? ChangeAmount
         { 
 	        get
@@ -257,7 +257,7 @@ public class F_FundChangeInfoEntityBase : Entity {
                   
         [DisplayName(@"变动前金额")]        
         [DataMember]
-        [Range(-79228162514264337593543950335D, 79228162514264337593543950335D, ErrorMessage="变动前金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage="变动前金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         public virtual decimal? BeforeAmount
         { 
 	        get
@@ -276,7 +276,7 @@ public class F_FundChangeInfoEntityBase : Entity {
                   
         [DisplayName(@"变动后金额")]        
         [DataMember]
-        [Range(-79228162514264337593543950335D, 79228162514264337593543950335D, ErrorMessage="变动后金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage="变动后金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         public virtual decimal? AfterAmount
         { 
 	        get
@@ -295,7 +295,7 @@ public class F_FundChangeInfoEntityBase : Entity {
                   
         [DisplayName(@"来源帐户")]        
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage="来源帐户应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="来源帐户应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? SourceCustomerID
         { 
 	        get
@@ -351,7 +351,7 @@ public class F_FundChangeInfoEntityBase : Entity {
                   
         [DisplayName(@"创建人")]        
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? CreatorID
         { 
 	        get
@@ -389,7 +389,7 @@ public class F_FundChangeInfoEntityBase : Entity {
                   
         [DisplayName(@"客户编号")]        
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage="客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? CustomerID
         { 
 	        get
@@ -426,7 +426,7 @@ public class F_FundChangeInfoEntityBase : Entity {
                   
         [DisplayName(@"交易编号")]        
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage="交易编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="交易编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? TradeID
         { 
 	        get
@@ -445,7 +445,7 @@ public class F_FundChangeInfoEntityBase : Entity {
                   
         [DisplayName(@"交易类型")]        
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage="交易类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="交易类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? TradeType
         { 
 	        get

@@ -135,7 +135,7 @@ public class F_FundPaymentInfoEntityBase : Entity {
                   
         [DisplayName(@"支付编号")]        
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage="支付编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="支付编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? PayID
         { 
 	        get
@@ -154,7 +154,7 @@ public class F_FundPaymentInfoEntityBase : Entity {
                   
         [DisplayName(@"交易编号")]        
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage="交易编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="交易编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? TradeID
         { 
 	        get
@@ -173,7 +173,7 @@ public class F_FundPaymentInfoEntityBase : Entity {
                   
         [DisplayName(@"客户编号")]        
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage="客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? CustomerID
         { 
 	        get
@@ -192,7 +192,7 @@ public class F_FundPaymentInfoEntityBase : Entity {
                   
         [DisplayName(@"支付方式编号")]        
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage="支付方式编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="支付方式编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? PaymentMethodID
         { 
 	        get
@@ -211,7 +211,7 @@ public class F_FundPaymentInfoEntityBase : Entity {
                   
         [DisplayName(@"变动金额")]        
         [DataMember]
-        [Range(-79228162514264337593543950335D, 79228162514264337593543950335D, ErrorMessage="变动金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage="变动金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         public virtual decimal? ChangeAmount
         { 
 	        get
@@ -287,7 +287,7 @@ public class F_FundPaymentInfoEntityBase : Entity {
                   
         [DisplayName(@"变动编号")]        
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage="变动编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="变动编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? ChangeID
         { 
 	        get
@@ -306,7 +306,7 @@ public class F_FundPaymentInfoEntityBase : Entity {
                   
         [DisplayName(@"变动方式")]        
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage="变动方式应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="变动方式应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? ChangeType
         { 
 	        get
@@ -325,7 +325,7 @@ public class F_FundPaymentInfoEntityBase : Entity {
                   
         [DisplayName(@"交易类型")]        
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage="交易类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="交易类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? TradeType
         { 
 	        get
@@ -344,7 +344,7 @@ public class F_FundPaymentInfoEntityBase : Entity {
                   
         [DisplayName(@"交易类别")]        
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage="交易类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="交易类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? TradeCatalog
         { 
 	        get
@@ -437,7 +437,7 @@ public class F_FundPaymentInfoEntityBase : Entity {
                   
         [DisplayName(@"创建人")]        
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? CreatorID
         { 
 	        get

@@ -416,7 +416,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <value name="TypeID">类别编号值</value>
 		[DataMember]
 		[DisplayName("类别编号")]
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "类别编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "类别编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual System.Nullable<System.Int64> TypeID {
 			// The Range on TypeID spans the full Int64 range, so it rejects no non-null value.
 			// Null passes Range validation as well.
@@ -510,7 +510,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <value name="CreatorID">编号值</value>
 		[DataMember]
 		[DisplayName("创建人")]
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual System.Nullable<System.Int64> CreatorID {
 			get {
 				return this.creatorID;
@@ -526,7 +526,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <value name="DrawOrder">取款排列序号值</value>
 		[DataMember]
 		[DisplayName("取款排列序号")]
-		[Range(-2147483648, 2147483647, ErrorMessage = "取款排列序号应该在 “-2147483648”和“2147483647”之间")]
+		[Range(int.MinValue, int.MaxValue, ErrorMessage = "取款排列序号应该在 “-2147483648”和“2147483647”之间")]
 		public virtual System.Nullable<System.Int32> DrawOrder {
 			// DrawOrder and PayOrder are ordering keys stored separately for withdrawal and top-up
 			// listings. Both are nullable, so sorting code must decide where null entries go.
@@ -562,7 +562,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <value name="HCDPercent">名义手续费比率值</value>
 		[DataMember]
 		[DisplayName("名义手续费比率")]
-		[Range(-179769313486232E+293, 179769313486232E+293, ErrorMessage = "名义手续费比率应该在 “-1.79769313486232E+307D”和“1.79769313486232E+307D”之间")]
+		[Range(-1.79769313486232E+307, 1.79769313486232E+307, ErrorMessage = "名义手续费比率应该在 “-1.79769313486232E+307D”和“1.79769313486232E+307D”之间")]
 		public virtual System.Nullable<System.Double> HCDPercent {
 			// The Range limits here come from the literal 179769313486232E+293, which is about
 			// 1.79769e307, not double.MaxValue. The error message repeats that bound, so the two
@@ -581,7 +581,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <value name="HCDPercentFact">实际手续费比率值</value>
 		[DataMember]
 		[DisplayName("实际手续费比率")]
-		[Range(-179769313486232E+293, 179769313486232E+293, ErrorMessage = "实际手续费比率应该在 “-1.79769313486232E+307D”和“1.79769313486232E+307D”之间")]
+		[Range(-1.79769313486232E+307, 1.79769313486232E+307, ErrorMessage = "实际手续费比率应该在 “-1.79769313486232E+307D”和“1.79769313486232E+307D”之间")]
 		public virtual System.Nullable<System.Double> HCDPercentFact {
 			get {
 				return this.hcdPercentFact;
@@ -597,7 +597,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <value name="HCDSingle">名义手续费额值</value>
 		[DataMember]
 		[DisplayName("名义手续费额")]
-		[Range(-179769313486232E+293, 179769313486232E+293, ErrorMessage = "名义手续费额应该在 “-1.79769313486232E+307D”和“1.79769313486232E+307D”之间")]
+		[Range(-1.79769313486232E+307, 1.79769313486232E+307, ErrorMessage = "名义手续费额应该在 “-1.79769313486232E+307D”和“1.79769313486232E+307D”之间")]
 		public virtual System.Nullable<System.Double> HCDSingle {
 			// The HCD fields are the withdrawal fee figures and the HCP fields are the top-up fee
 			// figures. Each comes as a nominal and an actual pair, one for the rate and one for
@@ -617,7 +617,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <value name="HCDSingleFact">际手续费额值</value>
 		[DataMember]
 		[DisplayName("际手续费额")]
-		[Range(-179769313486232E+293, 179769313486232E+293, ErrorMessage = "际手续费额应该在 “-1.79769313486232E+307D”和“1.79769313486232E+307D”之间")]
+		[Range(-1.79769313486232E+307, 1.79769313486232E+307, ErrorMessage = "际手续费额应该在 “-1.79769313486232E+307D”和“1.79769313486232E+307D”之间")]
 		public virtual System.Nullable<System.Double> HCDSingleFact {
 			get {
 				return this.hcdSingleFact;
@@ -633,7 +633,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <value name="HCPPercentage">充值名义手续费比率值</value>
 		[DataMember]
 		[DisplayName("充值名义手续费比率")]
-		[Range(-179769313486232E+293, 179769313486232E+293, ErrorMessage = "充值名义手续费比率应该在 “-1.79769313486232E+307D”和“1.79769313486232E+307D”之间")]
+		[Range(-1.79769313486232E+307, 1.79769313486232E+307, ErrorMessage = "充值名义手续费比率应该在 “-1.79769313486232E+307D”和“1.79769313486232E+307D”之间")]
 		public virtual System.Nullable<System.Double> HCPPercentage {
 			get {
 				return this.hcpPercentage;
@@ -649,7 +649,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <value name="HCPPercentageFact">充值实际手续费比率值</value>
 		[DataMember]
 		[DisplayName("充值实际手续费比率")]
-		[Range(-179769313486232E+293, 179769313486232E+293, ErrorMessage = "充值实际手续费比率应该在 “-1.79769313486232E+307D”和“1.79769313486232E+307D”之间")]
+		[Range(-1.79769313486232E+307, 1.79769313486232E+307, ErrorMessage = "充值实际手续费比率应该在 “-1.79769313486232E+307D”和“1.79769313486232E+307D”之间")]
 		public virtual System.Nullable<System.Double> HCPPercentageFact {
 			get {
 				return this.hcpPercentageFact;
@@ -665,7 +665,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <value name="HCPSingle">充值名义手续费额值</value>
 		[DataMember]
 		[DisplayName("充值名义手续费额")]
-		[Range(-179769313486232E+293, 179769313486232E+293, ErrorMessage = "充值名义手续费额应该在 “-1.79769313486232E+307D”和“1.79769313486232E+307D”之间")]
+		[Range(-1.79769313486232E+307, 1.79769313486232E+307, ErrorMessage = "充值名义手续费额应该在 “-1.79769313486232E+307D”和“1.79769313486232E+307D”之间")]
 		public virtual System.Nullable<System.Double> HCPSingle {
 			get {
 				return this.hcpSingle;
@@ -681,7 +681,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <value name="HCPSingleFact">充值实际手续费额值</value>
 		[DataMember]
 		[DisplayName("充值实际手续费额")]
-		[Range(-179769313486232E+293, 179769313486232E+293, ErrorMessage = "充值实际手续费额应该在 “-1.79769313486232E+307D”和“1.79769313486232E+307D”之间")]
+		[Range(-1.79769313486232E+307, 1.79769313486232E+307, ErrorMessage = "充值实际手续费额应该在 “-1.79769313486232E+307D”和“1.79769313486232E+307D”之间")]
 		public virtual System.Nullable<System.Double> HCPSingleFact {
 			get {
 				return this.hcpSingleFact;
@@ -780,7 +780,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <value name="OrgID">机构编号值</value>
 		[DataMember]
 		[DisplayName("机构编号")]
-		[Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "机构编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+		[Range(long.MinValue, long.MaxValue, ErrorMessage = "机构编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		public virtual System.Nullable<System.Int64> OrgID {
 			// OrgID is the primary key read by EntityID and GetKeys. Changing it changes the
 			// identity of the record.
@@ -814,7 +814,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <value name="PayOrder">充值排列序号值</value>
 		[DataMember]
 		[DisplayName("充值排列序号")]
-		[Range(-2147483648, 2147483647, ErrorMessage = "充值排列序号应该在 “-2147483648”和“2147483647”之间")]
+		[Range(int.MinValue, int.MaxValue, ErrorMessage = "充值排列序号应该在 “-2147483648”和“2147483647”之间")]
 		public virtual System.Nullable<System.Int32> PayOrder {
 			get {
 				return this.payOrder;

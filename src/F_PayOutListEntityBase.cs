@@ -182,7 +182,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayNameAttribute("金额")]
         [DataMemberAttribute()]
-        [Range(-79228162514264337593543950335D, 79228162514264337593543950335D,ErrorMessage="金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)decimal.MinValue, (double)decimal.MaxValue,ErrorMessage="金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         public virtual System.Nullable<decimal> Amount
         {
             get
@@ -217,7 +217,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayNameAttribute("创建人")]
         [DataMemberAttribute()]
-        [Range(-9223372036854775808D, 9223372036854775807D,ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue,ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual System.Nullable<long> CreatorID
         {
             get
@@ -235,7 +235,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayNameAttribute("收款人编号")]
         [DataMemberAttribute()]
-        [Range(-9223372036854775808D, 9223372036854775807D,ErrorMessage="收款人编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue,ErrorMessage="收款人编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual System.Nullable<long> CustomerID
         {
             get
@@ -307,7 +307,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayNameAttribute("支出编号")]
         [DataMemberAttribute()]
-        [Range(-9223372036854775808D, 9223372036854775807D,ErrorMessage="支出编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue,ErrorMessage="支出编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual System.Nullable<long> PayID
         {
             get
@@ -325,7 +325,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayNameAttribute("支付方式编号")]
         [DataMemberAttribute()]
-        [Range(-9223372036854775808D, 9223372036854775807D,ErrorMessage="支付方式编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue,ErrorMessage="支付方式编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual System.Nullable<long> PaymentMethodID
         {
             get
@@ -361,7 +361,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayNameAttribute("支出状态")]
         [DataMemberAttribute()]
-        [Range(-9223372036854775808D, 9223372036854775807D,ErrorMessage="支出状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue,ErrorMessage="支出状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual System.Nullable<long> PayOutStatus
         {
             get
@@ -397,7 +397,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayNameAttribute("交易类别")]
         [DataMemberAttribute()]
-        [Range(-9223372036854775808D, 9223372036854775807D,ErrorMessage="交易类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue,ErrorMessage="交易类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual System.Nullable<long> TradeCatalog
         {
             get
@@ -415,7 +415,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayNameAttribute("交易编号")]
         [DataMemberAttribute()]
-        [Range(-9223372036854775808D, 9223372036854775807D,ErrorMessage="交易编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue,ErrorMessage="交易编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual System.Nullable<long> TradeID
         {
             get
@@ -433,7 +433,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DisplayNameAttribute("交易类型")]
         [DataMemberAttribute()]
-        [Range(-9223372036854775808D, 9223372036854775807D,ErrorMessage="交易类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue,ErrorMessage="交易类型应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual System.Nullable<long> TradeType
         {
             get

@@ -516,7 +516,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// the type already holds. A null Amount passes validation.
         /// </summary>
         [DataMember]
-        [Range(-79228162514264337593543950335D, 79228162514264337593543950335D, ErrorMessage = "汇款金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage = "汇款金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         [DisplayName("汇款金额")]
         public virtual Decimal? Amount
         {
@@ -537,13 +537,13 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("认证编号")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "认证编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "认证编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? AuthID
         {
             get { return authID; }
             set { authID = value; }
         }
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         [DisplayName("状态")]
         public virtual Int64? AuthStatus
@@ -569,7 +569,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         }
         [DisplayName("收款账户编号")]
         [DataMember]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "收款账户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "收款账户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? CardID
         {
             get { return cardID; }
@@ -584,7 +584,7 @@ namespace BelriFen.Obrenix.BusinessEntity
             set { cardNo = value; }
         }
         [DataMember]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "城市编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "城市编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("城市编号")]
         public virtual Int64? CityID
         {
@@ -614,7 +614,7 @@ namespace BelriFen.Obrenix.BusinessEntity
             set { createTime = value; }
         }
         [DisplayName("创建人")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         public virtual Int64? CreatorID
         {
@@ -622,14 +622,14 @@ namespace BelriFen.Obrenix.BusinessEntity
             set { creatorID = value; }
         }
         [DisplayName("创建人类别")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         public virtual Int64? CreatorType
         {
             get { return creatorType; }
             set { creatorType = value; }
         }
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DataMember]
         [DisplayName("客户编号")]
         public virtual Int64? CustomerID
@@ -641,7 +641,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// DayMax and OnceMax carry no rule in this class linking them to each other or to Amount.
         /// Any ordering between the limits is left to callers.
         /// </summary>
-        [Range(-79228162514264337593543950335D, 79228162514264337593543950335D, ErrorMessage = "单日最大额度应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage = "单日最大额度应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         [DataMember]
         [DisplayName("单日最大额度")]
         public virtual Decimal? DayMax
@@ -667,14 +667,14 @@ namespace BelriFen.Obrenix.BusinessEntity
         }
         [DisplayName("单次最大额度")]
         [DataMember]
-        [Range(-79228162514264337593543950335D, 79228162514264337593543950335D, ErrorMessage = "单次最大额度应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage = "单次最大额度应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         public virtual Decimal? OnceMax
         {
             get { return onceMax; }
             set { onceMax = value; }
         }
         [DataMember]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "银行编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "银行编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("银行编号")]
         public virtual Int64? OrgID
         {
@@ -701,7 +701,7 @@ namespace BelriFen.Obrenix.BusinessEntity
             get { return remark; }
             set { remark = value; }
         }
-        [Range(-2147483648, 2147483647, ErrorMessage = "重试次数应该在 “-2147483648”和“2147483647”之间")]
+        [Range(int.MinValue, int.MaxValue, ErrorMessage = "重试次数应该在 “-2147483648”和“2147483647”之间")]
         [DataMember]
         [DisplayName("重试次数")]
         public virtual Int32? Retries
@@ -726,7 +726,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         }
         [DataMember]
         [DisplayName("更新人")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? UpdatorID
         {
             get { return updatorID; }
@@ -734,7 +734,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         }
         [DataMember]
         [DisplayName("更新人类别")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "更新人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "更新人类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Int64? UpdatorType
         {
             get { return updatorType; }

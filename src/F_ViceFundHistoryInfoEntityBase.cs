@@ -128,7 +128,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// ID
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "历史编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "历史编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("历史编号")]
 		public virtual long? HisID
 		{
@@ -140,7 +140,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 帐户编号:NULL
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "帐户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "帐户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("帐户编号")]
 		public virtual long? AccountID
 		{
@@ -152,7 +152,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 帐户类别:NULL
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "帐户类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "帐户类别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("帐户类别")]
 		public virtual long? AccountType
 		{
@@ -176,7 +176,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 活动编号:NULL
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "活动编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "活动编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("活动编号")]
 		public virtual long? ActivityID
 		{
@@ -235,7 +235,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 客户编号:NULL
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("客户编号")]
 		public virtual long? CustomerID
 		{
@@ -269,7 +269,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 使用频度:NULL
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "使用频度应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "使用频度应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("使用频度")]
 		public virtual long? Frequency
 		{
@@ -281,7 +281,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 资金编号:NULL
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "资金编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "资金编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("资金编号")]
 		public virtual long? FundID
 		{
@@ -293,7 +293,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 获取方式:NULL
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "获取方式应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "获取方式应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("获取方式")]
 		public virtual long? GetMode
 		{
@@ -316,7 +316,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 初始资金:NULL
         /// </summary>
         [DataMember]
-        [Range(-7.922816251426434E+28, 7.922816251426434E+28, ErrorMessage = "初始资金应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage = "初始资金应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         [DisplayName("初始资金")]
 		public virtual decimal? InitAmount
 		{
@@ -351,7 +351,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 单次使用最大额度:NULL
         /// </summary>
         [DataMember]
-        [Range(-7.922816251426434E+28, 7.922816251426434E+28, ErrorMessage = "单次使用最大额度应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage = "单次使用最大额度应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         [DisplayName("单次使用最大额度")]
 		public virtual decimal? OnceMaxAmount
 		{
@@ -375,7 +375,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 订单金额:NULL
         /// </summary>
         [DataMember]
-        [Range(-7.922816251426434E+28, 7.922816251426434E+28, ErrorMessage = "订单金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+        [Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage = "订单金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
         [DisplayName("订单金额")]
 		public virtual decimal? OrderAmount
 		{
@@ -411,7 +411,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 来源帐户:NULL
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "来源帐户应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "来源帐户应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("来源帐户")]
 		public virtual long? SourceCustomerID
 		{
@@ -423,7 +423,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 相关人员编号:NULL
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "相关人员编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "相关人员编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("相关人员编号")]
 		public virtual long? StakeholderID
 		{
@@ -459,7 +459,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 使用方式:NULL
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808D, 9223372036854775807D, ErrorMessage = "使用方式应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "使用方式应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("使用方式")]
 		public virtual long? UseMode
 		{

@@ -309,7 +309,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>		
         [DataMember]
 		[DisplayName("冻结金额")]
-		[Range(-7.922816251426434e+28, 7.922816251426434e+28, ErrorMessage="冻结金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+		[Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage="冻结金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
 		public virtual Decimal? FrozenAmount
 		{
 			// The bounds are written as doubles close to the decimal limits. Any FrozenAmount
@@ -358,7 +358,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>		
         [DataMember]
 		[DisplayName("初始额度")]
-		[Range(-7.922816251426434e+28, 7.922816251426434e+28, ErrorMessage="初始额度应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+		[Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage="初始额度应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
 		public virtual Decimal? InitAmount
 		{
 			get;
@@ -395,7 +395,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>		
         [DataMember]
 		[DisplayName("单次使用最大额度")]
-		[Range(-7.922816251426434e+28, 7.922816251426434e+28, ErrorMessage="单次使用最大额度应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+		[Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage="单次使用最大额度应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
 		public virtual Decimal? OnceMaxAmount
 		{
 			get;
@@ -422,7 +422,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>		
         [DataMember]
 		[DisplayName("订单金额")]
-		[Range(-7.922816251426434e+28, 7.922816251426434e+28, ErrorMessage="订单金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+		[Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage="订单金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
 		public virtual Decimal? OrderAmount
 		{
 			get;
@@ -434,7 +434,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// </summary>		
         [DataMember]
 		[DisplayName("剩余额度")]
-		[Range(-7.922816251426434e+28, 7.922816251426434e+28, ErrorMessage="剩余额度应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
+		[Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage="剩余额度应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
 		public virtual Decimal? RealAmount
 		{
 			get;

@@ -81,7 +81,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 创建人
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("创建人")]
         public virtual long? CreatorID
         {
@@ -154,7 +154,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 信息编号
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "信息编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "信息编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("信息编号")]
         public virtual long? InfoID
         {
@@ -276,7 +276,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 显示顺序
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "显示顺序应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "显示顺序应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("显示顺序")]
         public virtual long? SortNo
         {
@@ -321,7 +321,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 更新人
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("更新人")]
         public virtual long? UpdatorID
         {

@@ -54,7 +54,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 创建人
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("创建人")]
         public virtual long? CreatorID
         {
@@ -127,7 +127,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 资费编号
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "资费编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "资费编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("资费编号")]
         public virtual long? FeeID
         {
@@ -219,7 +219,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 序号
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "序号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "序号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("序号")]
         public virtual long? SortNo
         {
@@ -287,7 +287,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 更新人
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("更新人")]
         public virtual long? UpdatorID
         {

@@ -77,7 +77,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 创建人
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("创建人")]
         public virtual long? CreatorID
         {
@@ -104,7 +104,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 资费编号
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "资费编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "资费编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("资费编号")]
         public virtual long? FeeID
         {
@@ -127,7 +127,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// 图片编号
         /// </summary>
         [DataMember]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "图片编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "图片编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         [DisplayName("图片编号")]
         public virtual long? ImageID
         {

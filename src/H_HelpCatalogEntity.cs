@@ -44,7 +44,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("分类编号")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "分类编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "分类编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? CatalogID { get; set; }
 
         [DataMember]
@@ -82,7 +82,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("创建人")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? CreatorID { get; set; }
 
         [DataMember]
@@ -131,7 +131,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("上级编号")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "上级编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "上级编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? ParentID { get; set; }
 
         /// <summary>
@@ -160,7 +160,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("显示顺序")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "显示顺序应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "显示顺序应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? SortNo { get; set; }
 
         [DataMember]
@@ -173,7 +173,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("所属子系统")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "所属子系统应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "所属子系统应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? SubSystem { get; set; }
 
         [DataMember]
@@ -203,7 +203,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("树形级别")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "树形级别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "树形级别应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? TreeLevel { get; set; }
 
         /// <summary>
@@ -231,7 +231,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("更新人")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? UpdatorID { get; set; }
 
         [DataMember]

@@ -27,7 +27,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("分类编号")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "分类编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "分类编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? CatalogID { get; set; }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("创建人")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? CreatorID { get; set; }
 
         [DataMember]
@@ -115,7 +115,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("帮助编号")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "帮助编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "帮助编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? HelpID { get; set; }
 
         /// <summary>
@@ -206,7 +206,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("显示顺序")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "显示顺序应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "显示顺序应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? SortNo { get; set; }
 
         /// <summary>
@@ -234,7 +234,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         [DataMember]
         [DisplayName("更新人")]
-        [Range(-9223372036854775808, 9223372036854775807, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [Range(long.MinValue, long.MaxValue, ErrorMessage = "更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual long? UpdatorID { get; set; }
 
         [DataMember]

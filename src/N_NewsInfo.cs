@@ -106,7 +106,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// numbers here.
 		/// </summary>
 		[DataMember]
-        [System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage="评论次数应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="评论次数应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("评论次数")]
         public virtual System.Nullable<long> CommentCount { get; set; }
 		
@@ -115,12 +115,12 @@ namespace BelriFen.Obrenix.BusinessEntity
         public virtual System.Nullable<System.DateTime> CreateTime { get; set; }
 		
 		[DataMember]
-        [System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("创建人")]
         public virtual System.Nullable<long> CreatorID { get; set; }
 		
 		[DataMember]
-        [System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage="显示顺序应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="显示顺序应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("显示顺序")]
         public virtual System.Nullable<long> DisplayOrder { get; set; }
 		
@@ -144,12 +144,12 @@ namespace BelriFen.Obrenix.BusinessEntity
         public virtual string NewsCode { get; set; }
 		
 		[DataMember]
-        [System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage="新闻标识应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="新闻标识应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("新闻标识")]
         public virtual System.Nullable<long> NewsFlag { get; set; }
 		
 		[DataMember]
-        [System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage="新闻编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="新闻编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("新闻编号")]
         public virtual System.Nullable<long> NewsID { get; set; }
 		
@@ -177,7 +177,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         public virtual System.Nullable<System.DateTime> UpdateTime { get; set; }
 		
 		[DataMember]
-        [System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage="更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="更新人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("更新人")]
         public virtual System.Nullable<long> UpdatorID { get; set; }
 		
@@ -187,7 +187,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         public virtual string Url { get; set; }
 		
 		[DataMember]
-        [System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage="浏览次数应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="浏览次数应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("浏览次数")]
         public virtual System.Nullable<long> ViewCount { get; set; }
 		

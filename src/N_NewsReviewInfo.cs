@@ -89,12 +89,12 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// bound.
 		/// </summary>
 		[DataMember]
-        [System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage="授权编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="授权编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("授权编号")]
         public virtual System.Nullable<long> ApproveID { get; set; }
 		
 		[DataMember]
-        [System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage="审核人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="审核人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("审核人")]
         public virtual System.Nullable<long> AuditorID { get; set; }
 		
@@ -112,7 +112,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         public virtual System.Nullable<System.DateTime> CreateTime { get; set; }
 		
 		[DataMember]
-        [System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage="客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="客户编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("客户编号")]
         public virtual System.Nullable<long> CustomerID { get; set; }
 		
@@ -135,7 +135,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         public virtual string Keyword { get; set; }
 		
 		[DataMember]
-        [System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage="新闻编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="新闻编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("新闻编号")]
         public virtual System.Nullable<long> NewsID { get; set; }
 		
@@ -150,7 +150,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         public virtual string ReviewBody { get; set; }
 		
 		[DataMember]
-        [System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage="评论编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="评论编号应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("评论编号")]
         public virtual System.Nullable<long> ReviewID { get; set; }
 		
@@ -158,7 +158,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// ReviewStatus is a plain long with no listed states, so any value passes validation.
 		/// </summary>
 		[DataMember]
-        [System.ComponentModel.DataAnnotations.Range(-9223372036854775808, 9223372036854775807, ErrorMessage="评论状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
+        [System.ComponentModel.DataAnnotations.Range(long.MinValue, long.MaxValue, ErrorMessage="评论状态应该在 “-9223372036854775808”和“9223372036854775807”之间")]
 		[DisplayName("评论状态")]
         public virtual System.Nullable<long> ReviewStatus { get; set; }
 		

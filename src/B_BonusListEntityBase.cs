@@ -433,11 +433,11 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <returns>An array containing the key values for this entity</returns>
         public override object[] GetKeys()
         {
-            var list = new object[1];
+            var keys = new object[1];
             // The single key is the string form of BonusID, not the long itself, so callers
             // comparing keys get "" for a missing or zero ID rather than null or 0.
-            list[0] = this.EntityID;
-            return list;
+            keys[0] = this.EntityID;
+            return keys;
         }
         /// <summary>
         /// Counts the number of unique property fields for the entity
@@ -445,13 +445,10 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <returns>A count of the number of unique properties that are being tracked for the entity</returns>
         public override int Count()
         {
-            var count = 0;
             // 17 matches the number of backing fields declared for this entity, from _bonusCode to
             // _tradeType; adding or removing a property means changing this number by hand, since
             // nothing here counts the fields.
-            count += 17;
-
-            return count;
+            return 17;
         }
         #endregion
     }

@@ -475,11 +475,11 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <returns>An array containing the key values for this entity</returns>
         public override object[] GetKeys()
         {
-            var list = new object[1];
+            var keys = new object[1];
             // The only key is SettingID as a string, so a missing or zero ID gives a key of "" and
             // not null.
-            list[0] = this.EntityID;
-            return list;
+            keys[0] = this.EntityID;
+            return keys;
         }
         /// <summary>
         /// Counts the number of unique property fields for the entity
@@ -487,12 +487,9 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <returns>A count of the number of unique properties that are being tracked for the entity</returns>
         public override int Count()
         {
-            var count = 0;
             // 19 matches the nineteen backing fields from _bonus to _updatorType; this number has
             // to be changed by hand whenever a property is added or removed.
-            count += 19;
-
-            return count;
+            return 19;
         }
         #endregion
     }

@@ -345,12 +345,12 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <returns></returns>
 		public override object[] GetKeys()
 		{
-			object[] _keys = new object[1];
+			object[] keys = new object[1];
 			// The key is the string form of SetID, not the number itself, so callers comparing
 			// keys must compare strings. A record without a SetID yields a one-element array
 			// holding an empty string.
-			_keys[0] = EntityID;
-			return _keys;
+			keys[0] = EntityID;
+			return keys;
 		}
 
 		/// <summary>
@@ -877,11 +877,11 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <returns></returns>
 		public override object[] GetKeys()
 		{
-			object[] _keys = new object[1];
+			object[] keys = new object[1];
 			// A single key is stored as a string, for example "42" for UserID 42, or an empty
 			// string when UserID is null or 0.
-			_keys[0] = EntityID;
-			return _keys;
+			keys[0] = EntityID;
+			return keys;
 		}
 
 		/// <summary>
@@ -1146,11 +1146,11 @@ namespace BelriFen.Obrenix.BusinessEntity
 		/// <returns></returns>
 		public override object[] GetKeys()
 		{
-			object[] _keys = new object[1];
+			object[] keys = new object[1];
 			// The single key is the string form of SetID, so GetKeys never returns UserID or
 			// RoleID.
-			_keys[0] = EntityID;
-			return _keys;
+			keys[0] = EntityID;
+			return keys;
 		}
 
 		/// <summary>

@@ -217,9 +217,9 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         public override object[] GetKeys()
         {
-            var objects = new object[1];
-			objects[0] = this.EntityID;
-            return objects;
+            var keys = new object[1];
+			keys[0] = this.EntityID;
+            return keys;
         }
 
         /// <summary>

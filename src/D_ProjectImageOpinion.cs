@@ -228,9 +228,9 @@ namespace BelriFen.Obrenix.BusinessEntity {
         /// result, a zero id and a null id both give the key "".
         /// </summary>
         public override object[] GetKeys() {
-            object[] temp = new object[1];
-            temp[0] = this.EntityID;
-            return temp;
+            object[] keys = new object[1];
+            keys[0] = this.EntityID;
+            return keys;
         }
         /// <summary>
         /// This is the number of data properties on the record, not counting the constants:
@@ -668,9 +668,9 @@ namespace BelriFen.Obrenix.BusinessEntity {
         /// This returns a single key, the EntityID string form of ProjectID.
         /// </summary>
         public override object[] GetKeys() {
-            object[] temp = new object[1];
-            temp[0] = this.EntityID;
-            return temp;
+            object[] keys = new object[1];
+            keys[0] = this.EntityID;
+            return keys;
         }
         /// <summary>
         /// This is the number of data properties on the project record: Address, BuildID,

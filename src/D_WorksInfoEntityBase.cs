@@ -231,12 +231,12 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         public override object[] GetKeys()
         {
-            object[] objs = new object[1];
+            object[] keys = new object[1];
 
             
-            objs[0] = EntityID;
+            keys[0] = EntityID;
 
-            return objs;
+            return keys;
         }
 
         

@@ -60,9 +60,9 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         public override object[] GetKeys()
         {
-            object[] Keys = new object[1];
-            Keys[0] = EntityID;
-            return Keys;
+            object[] keys = new object[1];
+            keys[0] = EntityID;
+            return keys;
         }
 		#region 属性字段名
 			/// <summary>

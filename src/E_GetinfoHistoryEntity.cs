@@ -281,9 +281,9 @@ namespace BelriFen.Obrenix.BusinessEntity
 		{
 			// The one key is the string from EntityID, not the long itself, so an unsaved log
 			// entry yields a single empty-string element.
-			object[] arr = new object[1];
-			arr[0] = this.EntityID;
-			return arr;
+			object[] keys = new object[1];
+			keys[0] = this.EntityID;
+			return keys;
 		}
 		/// <summary>
 		/// 获取字段总个数

@@ -335,8 +335,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         {
            // The single key is the text form of LoginID, so an unkeyed record reports an empty
            // string rather than null.
-           object[] keys = new object[1] { this.EntityID };
-           return keys;
+           return new object[] { this.EntityID };
         }
         
 		/// <summary>

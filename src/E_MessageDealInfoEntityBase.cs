@@ -183,8 +183,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		public override object[] GetKeys()
         {
            // The single key is the text form of DealID, not MessageID or CustomerID.
-           object[] keys = new object[1] { this.EntityID };
-           return keys;
+           return new object[] { this.EntityID };
         }
         
 		/// <summary>

@@ -609,9 +609,9 @@ namespace BelriFen.Obrenix.BusinessEntity
             // The key array always holds exactly one element, the string form of DepositID, not
             // the long itself. Code comparing keys must compare strings, and an unsaved record
             // yields a single empty-string key rather than an empty array.
-            object[] obj = new object[1];
-            obj[0] = this.EntityID;
-            return obj;
+            object[] keys = new object[1];
+            keys[0] = this.EntityID;
+            return keys;
         }
 
         #endregion

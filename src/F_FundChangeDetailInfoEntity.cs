@@ -322,9 +322,9 @@ namespace BelriFen.Obrenix.BusinessEntity
         {
             // A single string key built from EntityID is returned. Keys of unsaved records are one
             // empty string, not an empty array.
-            object[] obj = new object[1];
-            obj[0] = this.EntityID;
-            return obj;
+            object[] keys = new object[1];
+            keys[0] = this.EntityID;
+            return keys;
         }
 
         #endregion

@@ -480,9 +480,9 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         public override object[] GetKeys()
         {
-            object[] _keys = new object[1];
-            _keys[0] = this.EntityID;
-            return _keys;
+            object[] keys = new object[1];
+            keys[0] = this.EntityID;
+            return keys;
         }
         
         /// <summary>

@@ -499,9 +499,9 @@ namespace BelriFen.Obrenix.BusinessEntity
         public override object[] GetKeys()
         {
             // The array length is fixed at one because this entity has a single key column.
-            object[] objs = new Object[1];
-            objs[0] = this.EntityID;
-            return objs;
+            object[] keys = new Object[1];
+            keys[0] = this.EntityID;
+            return keys;
         }
         public override int Count()
         {

@@ -1044,8 +1044,8 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// </summary>
         public override int Count()
         {
-            // 23 is a fixed count, not computed from the class. The class declares 22 backing
-            // fields and 22 data properties, so adding or removing a property does not change this
+            // 23 is a fixed count, not computed from the class. The class declares 23 backing
+            // fields and 23 data properties, so adding or removing a property does not change this
             // number unless it is edited by hand.
             return 23;
         }

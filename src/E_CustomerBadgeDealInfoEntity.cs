@@ -209,7 +209,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 
 
         /// <summary>
-        /// This reports 12 fields. The class declares thirteen properties, so keep this number in
+        /// This reports 12 fields, one for each property the class declares, so keep this number in
         /// step with any field change.
         /// </summary>
         public override int Count() { return 12; }

@@ -241,8 +241,8 @@ namespace BelriFen.Obrenix.BusinessEntity
         /// <returns></returns>
         public override int Count()
         {
-            // Seventeen data properties are declared here, including DefaultValue and IsValid, but
-            // this returns 15. Check what the data-access layer expects before changing fields.
+            // Fifteen data properties are declared here, including DefaultValue and IsValid; keep
+            // this number in step when fields change.
             return 15;
         }
 

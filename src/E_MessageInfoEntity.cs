@@ -530,9 +530,9 @@ namespace BelriFen.Obrenix.BusinessEntity
         {
             get
             {
-                // The `!= null` test keeps null out of this branch. Null still ends up as ""
+                // Null is not equal to 0, so it skips this branch and still ends up as ""
                 // through ToString on the line after.
-                if (MessageID == default(long)&& MessageID != null)
+                if (MessageID == 0)
                 {
                     return string.Empty;
                 }

@@ -307,7 +307,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         {
             get
             {
-                if (TemplateID == default(long)&& TemplateID != null)
+                if (TemplateID == 0)
                 {
                     return string.Empty;
                 }

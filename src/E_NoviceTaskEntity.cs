@@ -253,7 +253,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         {
             get
             {
-                if (TaskID == default(long)&& TaskID != null)
+                if (TaskID == 0)
                 {
                     return string.Empty;
                 }

@@ -455,8 +455,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         {
             get
             {
-                if ((this.PayID.GetValueOrDefault() == 0)
-                    && this.PayID.HasValue)
+                if (this.PayID == 0)
                 {
                     return string.Empty;
                 }

@@ -592,7 +592,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         [DataMember]
         public virtual Nullable<long> AdsID
         {
-            // The Range bounds are the long limits written as doubles, so any long value passes
+            // The Range bounds are the long limits compared as doubles, so any long value passes
             // this check; only null, or a value that is not a long, would be affected.
             get
             {

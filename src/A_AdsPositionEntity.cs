@@ -621,7 +621,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         [DataMember]
         public virtual Nullable<decimal> Price
         {
-            // The Range bounds are the decimal limits given as double literals, and the double
+            // The Range bounds are the decimal limits converted to double, and the double
             // conversion rounds them, so the check admits every decimal in practice. Null is
             // allowed; the column defaults to 0 only when the value is left unset.
             get

@@ -313,7 +313,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		[DisplayName("支付方式编号")]
 		public virtual long? PaymentMethodID
 		{
-			// The Range bounds are written as doubles, so they are compared in double precision,
+			// The Range bounds are the long limits, so they are compared in double precision,
 			// and every long value lies within them. A null PaymentMethodID passes validation
 			// because Range skips null.
 			get;

@@ -85,7 +85,7 @@ namespace BelriFen.Obrenix.BusinessEntity {
             }
         }
         /// <summary>
-        /// The Range bounds are the long limits written as doubles. A long is converted to double
+        /// The Range bounds are the long limits compared as doubles. A long is converted to double
         /// for the check, so every long value passes. Only null skips the check, because Range
         /// treats null as valid.
         /// </summary>

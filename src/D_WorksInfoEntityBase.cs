@@ -49,7 +49,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         public virtual Int64? DiquID { get; set; }
 
         /// <summary>
-        /// The bounds are given as double literals, so the range check compares the price as a
+        /// The bounds are given as doubles, so the range check compares the price as a
         /// double. Together with the range covering the whole of Decimal, practically every price
         /// is accepted.
         /// </summary>

@@ -209,7 +209,7 @@ namespace BelriFen.Obrenix.BusinessEntity
         [Range(long.MinValue, long.MaxValue, ErrorMessage = "创建人应该在 “-9223372036854775808”和“9223372036854775807”之间")]
         public virtual Nullable<long> CreatorID
         {
-            // CreatorID, ChangeID and SourceCustomerID use long bounds written as doubles, which
+            // CreatorID, ChangeID and SourceCustomerID use long bounds compared as doubles, which
             // every long satisfies.
             get;
             set;

@@ -564,8 +564,8 @@ namespace BelriFen.Obrenix.BusinessEntity
 		[DisplayName("名义手续费比率")]
 		[Range(-1.79769313486232E+307, 1.79769313486232E+307, ErrorMessage = "名义手续费比率应该在 “-1.79769313486232E+307D”和“1.79769313486232E+307D”之间")]
 		public virtual System.Nullable<System.Double> HCDPercent {
-			// The Range limits here come from the literal 179769313486232E+293, which is about
-			// 1.79769e307, not double.MaxValue. The error message repeats that bound, so the two
+			// The Range limits here are 1.79769313486232E+307, about a tenth of double.MaxValue,
+			// not double.MaxValue itself. The error message repeats that bound, so the two
 			// must be edited together.
 			get {
 				return this.hcdPercent;

@@ -312,7 +312,7 @@ namespace BelriFen.Obrenix.BusinessEntity
 		[Range((double)decimal.MinValue, (double)decimal.MaxValue, ErrorMessage="冻结金额应该在 “-79228162514264337593543950335D”和“79228162514264337593543950335D”之间")]
 		public virtual Decimal? FrozenAmount
 		{
-			// The bounds are written as doubles close to the decimal limits. Any FrozenAmount
+			// The bounds are the decimal limits converted to double. Any FrozenAmount
 			// within those limits passes, and null passes too.
 			get;
 			set;
